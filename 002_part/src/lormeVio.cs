@@ -1,0 +1,791 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
+{
+	private static readonly Dictionary<Type, int> knownTypes;
+	
+	private static void Write(Avatar a, ProtoWriter dest) {
+		// Only the exact type is accepted. A subclass instance throws, because its extra members
+		// have no field numbers here.
+		if (a.GetType() != typeof(Avatar))
+			TypeModel.ThrowUnexpectedSubtype(typeof(Avatar), a.GetType());
+		{ // OwnerFacebookId
+			 string val = a.OwnerFacebookId;
+			if (val != null) {
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				ProtoWriter.WriteString(val, dest);
+			}
+		}
+		{ // AvatarName
+			 string val = a.AvatarName;
+			if (val != null) {
+				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+				ProtoWriter.WriteString(val, dest);
+			}
+		}
+		{ // AvatarBaseVisualIndex
+			 short val = a.AvatarBaseVisualIndex;
+			// Zero is not written, so on read the property keeps whatever the new or passed-in
+			// object holds.
+			if (val != 0) {
+			 	ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteInt16(val, dest);
+			}
+		}
+		{ // DifficultyProgressionVisualIndex
+			 short val = a.DifficultyProgressionVisualIndex;
+			if (val != 0) {
+			 	ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteInt16(val, dest);
+			}
+		}
+		{ // CharacteristicVisualIndex
+			System.Collections.Generic.Dictionary<Avatar.EnhancementCategory,short> val = a.CharacteristicVisualIndex;
+			if (val != null) {
+				// Each key/value pair is written as its own field-5 sub-message. A null or empty
+				// dictionary writes nothing.
+				foreach(System.Collections.Generic.KeyValuePair<Avatar.EnhancementCategory,short> item in val)
+				{
+					ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+					var tok1 = ProtoWriter.StartSubItem(null, dest);
+					Write(item, dest);
+					ProtoWriter.EndSubItem(tok1, dest);
+				}
+			}
+		}
+		{ // UnlockProgression
+			 int val = a.UnlockProgression;
+			if (val != 0) {
+			 	ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteInt32(val, dest);
+			}
+		}
+	}
+	/// <summary>
+	/// A null target is allowed and is created on the first field. A non-null target is merged
+	/// into, so fields missing from the input keep their current values.
+	/// </summary>
+	private static Avatar Read(Avatar a, ProtoReader source) {
+		int num;
+		// A header of 0 ends the loop, at the end of the stream or of the enclosing sub-message.
+		while((num = source.ReadFieldHeader()) > 0)
+		switch (num) {
+		case 1:
+			if(a == null){
+				a = new Avatar();
+				// Registering the object before its fields are read lets the reader match
+				// references to it while it is still being filled.
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // OwnerFacebookId
+				var tmp = a;
+				 string val = source.ReadString();
+				if (val != null)
+					tmp.OwnerFacebookId = val;
+			}
+			break;
+		case 2:
+			if(a == null){
+				a = new Avatar();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // AvatarName
+				var tmp = a;
+				 string val = source.ReadString();
+				if (val != null)
+					tmp.AvatarName = val;
+			}
+			break;
+		case 3:
+			if(a == null){
+				a = new Avatar();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // AvatarBaseVisualIndex
+				 short val = source.ReadInt16();
+				a.AvatarBaseVisualIndex = val;
+			}
+			break;
+		case 4:
+			if(a == null){
+				a = new Avatar();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // DifficultyProgressionVisualIndex
+				 short val = source.ReadInt16();
+				a.DifficultyProgressionVisualIndex = val;
+			}
+			break;
+		case 5:
+			if(a == null){
+				a = new Avatar();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // CharacteristicVisualIndex
+				var tmp = a;
+				System.Collections.Generic.Dictionary<Avatar.EnhancementCategory,short> oldVal = tmp.CharacteristicVisualIndex, newVal = oldVal;
+				// An existing dictionary is reused and added to; a new one is made only when the
+				// property was null.
+				if (newVal == null) newVal = new System.Collections.Generic.Dictionary<Avatar.EnhancementCategory,short>();
+				int field = source.FieldNumber;
+				// Entries go in through Dictionary.Add, so a key repeated in the input throws
+				// instead of overwriting the earlier value.
+				do {
+					System.Collections.Generic.KeyValuePair<Avatar.EnhancementCategory,short> keyValuePair1 = new System.Collections.Generic.KeyValuePair<Avatar.EnhancementCategory,short>();
+					var tok2 = ProtoReader.StartSubItem(source);
+					keyValuePair1 = Read(keyValuePair1,(ProtoReader)source);
+					ProtoReader.EndSubItem(tok2, source);
+					((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<Avatar.EnhancementCategory,short>>)newVal).Add(keyValuePair1);
+				} while (source.TryReadFieldHeader(field));
+				// The setter runs only when a new dictionary was built; when the object already
+				// held one, entries were added to it in place and reassigning is not needed.
+				System.Collections.Generic.Dictionary<Avatar.EnhancementCategory,short> finalVal = newVal == oldVal ? null : newVal;
+				if (finalVal != null)
+					tmp.CharacteristicVisualIndex = finalVal;
+			}
+			break;
+		case 6:
+			if(a == null){
+				a = new Avatar();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // UnlockProgression
+				 int val = source.ReadInt32();
+				a.UnlockProgression = val;
+			}
+			break;
+		default:
+		// tag not recognised
+			if(a == null){
+				a = new Avatar();
+				ProtoReader.NoteObject(a, source);
+			}
+			
+					// Unknown field numbers are skipped, so data carrying extra fields still
+					// loads.
+					source.SkipField();
+			break;
+		}
+		// Empty input still returns a fresh object instead of null.
+		if(a == null){
+			a = new Avatar();
+			ProtoReader.NoteObject(a, source);
+		}
+		
+		return a;
+	}
+	/// <summary>
+	/// The numbers written here are fixed per member and must match the Read overload below. A
+	/// member with no case, or a value cast from an unlisted integer, throws rather than being
+	/// written.
+	/// </summary>
+	private static void Write(Avatar.EnhancementCategory a, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		switch (a) {
+		case Avatar.EnhancementCategory.Hints:
+			ProtoWriter.WriteInt32(0, dest);
+			break;
+		case Avatar.EnhancementCategory.Error_Prevention:
+			ProtoWriter.WriteInt32(1, dest);
+			break;
+		case Avatar.EnhancementCategory.Icons:
+			ProtoWriter.WriteInt32(2, dest);
+			break;
+		case Avatar.EnhancementCategory.Scoring:
+			ProtoWriter.WriteInt32(3, dest);
+			break;
+		default:
+			ProtoWriter.ThrowEnumException(dest, a);
+			break;
+		}
+	}
+	/// <summary>
+	/// Only raw values 0 to 3 are accepted; anything else throws.
+	/// </summary>
+	private static Avatar.EnhancementCategory Read(Avatar.EnhancementCategory a, ProtoReader source) {
+		Avatar.EnhancementCategory val = default(Avatar.EnhancementCategory);
+		int raw = source.ReadInt32();
+		switch (raw) {
+		case 0:
+			val = Avatar.EnhancementCategory.Hints;
+			break;
+		case 1:
+			val = Avatar.EnhancementCategory.Error_Prevention;
+			break;
+		case 2:
+			val = Avatar.EnhancementCategory.Icons;
+			break;
+		case 3:
+			val = Avatar.EnhancementCategory.Scoring;
+			break;
+		default:
+			source.ThrowEnumException(typeof(Avatar.EnhancementCategory), raw);
+			break;
+		}
+		return val;
+	}
+	private static void Write(PairClueCell.CellOrientation a, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		switch (a) {
+		case PairClueCell.CellOrientation.Horizontal:
+			ProtoWriter.WriteInt32(0, dest);
+			break;
+		case PairClueCell.CellOrientation.Vertical:
+			ProtoWriter.WriteInt32(1, dest);
+			break;
+		default:
+			ProtoWriter.ThrowEnumException(dest, a);
+			break;
+		}
+	}
+	/// <summary>
+	/// Only 0 and 1 are accepted; any other raw value throws.
+	/// </summary>
+	private static PairClueCell.CellOrientation Read(PairClueCell.CellOrientation a, ProtoReader source) {
+		PairClueCell.CellOrientation val = default(PairClueCell.CellOrientation);
+		int raw = source.ReadInt32();
+		switch (raw) {
+		case 0:
+			val = PairClueCell.CellOrientation.Horizontal;
+			break;
+		case 1:
+			val = PairClueCell.CellOrientation.Vertical;
+			break;
+		default:
+			source.ThrowEnumException(typeof(PairClueCell.CellOrientation), raw);
+			break;
+		}
+		return val;
+	}
+	private static void Write(PlayedPuzzleData a, ProtoWriter dest) {
+		// Subclass instances throw, for the same reason as in Write(Avatar).
+		if (a.GetType() != typeof(PlayedPuzzleData))
+			TypeModel.ThrowUnexpectedSubtype(typeof(PlayedPuzzleData), a.GetType());
+		{ // PuzzleId
+			 string val = a.PuzzleId;
+			if (val != null) {
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				ProtoWriter.WriteString(val, dest);
+			}
+		}
+		{ // StartTime
+			System.DateTime val = a.StartTime;
+				// StartTime has no default check and is always written, even at DateTime's
+				// default. BclHelpers stores it as a length-delimited sub-message, hence
+				// WireType.String.
+				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+				BclHelpers.WriteDateTime(val, dest);
+		}
+		{ // Duration
+			float val = a.Duration;
+			// Negative zero compares equal to 0f, so it is omitted and reads back as the object's
+			// own value. NaN compares unequal, so it is written.
+			if (val != 0f) {
+			 	ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest);
+				ProtoWriter.WriteSingle(val, dest);
+			}
+		}
+		{ // NumErrors
+			 int val = a.NumErrors;
+			if (val != 0) {
+			 	ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteInt32(val, dest);
+			}
+		}
+		{ // GameState
+			PlayedPuzzleData.State val = a.GameState;
+			// NotStarted (wire 0) is never written, so the case for it below is not reached. On
+			// read, a missing field 5 leaves GameState as the object was created.
+			if (val != PlayedPuzzleData.State.NotStarted) {
+			 	ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				switch (val) {
+				case PlayedPuzzleData.State.NotStarted:
+					ProtoWriter.WriteInt32(0, dest);
+					break;
+				case PlayedPuzzleData.State.InProgress:
+					ProtoWriter.WriteInt32(1, dest);
+					break;
+				case PlayedPuzzleData.State.Completed:
+					ProtoWriter.WriteInt32(2, dest);
+					break;
+				case PlayedPuzzleData.State.FailedSolved:
+					ProtoWriter.WriteInt32(3, dest);
+					break;
+				case PlayedPuzzleData.State.FailedQuit:
+					ProtoWriter.WriteInt32(4, dest);
+					break;
+				default:
+					ProtoWriter.ThrowEnumException(dest, val);
+					break;
+				}
+			}
+		}
+		{ // SaveName
+			 string val = a.SaveName;
+			if (val != null) {
+				ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
+				ProtoWriter.WriteString(val, dest);
+			}
+		}
+		{ // Score
+			float val = a.Score;
+			if (val != 0f) {
+			 	ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, dest);
+				ProtoWriter.WriteSingle(val, dest);
+			}
+		}
+		{ // HintsUsed
+			 int val = a.HintsUsed;
+			if (val != 0) {
+			 	ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+				ProtoWriter.WriteInt32(val, dest);
+			}
+		}
+		{ // Level
+			Puzzle.Difficulty val = a.Level;
+			// Tutorial (wire 0) is omitted like other defaults; a missing field 9 leaves Level
+			// untouched on read.
+			if (val != Puzzle.Difficulty.Tutorial) {
+			 	ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+				switch (val) {
+				case Puzzle.Difficulty.Tutorial:
+					ProtoWriter.WriteInt32(0, dest);
+					break;
+				case Puzzle.Difficulty.Easy:
+					ProtoWriter.WriteInt32(1, dest);
+					break;
+				case Puzzle.Difficulty.Medium:
+					ProtoWriter.WriteInt32(2, dest);
+					break;
+				case Puzzle.Difficulty.Hard:
+					ProtoWriter.WriteInt32(3, dest);
+					break;
+				case Puzzle.Difficulty.Challenge:
+					ProtoWriter.WriteInt32(4, dest);
+					break;
+				case Puzzle.Difficulty.Expert_Online:
+					ProtoWriter.WriteInt32(5, dest);
+					break;
+				default:
+					ProtoWriter.ThrowEnumException(dest, val);
+					break;
+				}
+			}
+		}
+		{ // Mode
+			Puzzle.GameMode val = a.Mode;
+			// Untimed (wire 0) is omitted; a missing field 10 leaves Mode untouched on read.
+			if (val != Puzzle.GameMode.Untimed) {
+			 	ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+				switch (val) {
+				case Puzzle.GameMode.Untimed:
+					ProtoWriter.WriteInt32(0, dest);
+					break;
+				case Puzzle.GameMode.Timed:
+					ProtoWriter.WriteInt32(1, dest);
+					break;
+				default:
+					ProtoWriter.ThrowEnumException(dest, val);
+					break;
+				}
+			}
+		}
+		{ // SaveColour
+			 int val = a.SaveColour;
+			if (val != 0) {
+			 	ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+				ProtoWriter.WriteInt32(val, dest);
+			}
+		}
+		{ // cZeused
+			 bool val = a.cZeused;
+			// Only true is written; false is the absence of field 12.
+			if (val) {
+			 	ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+				ProtoWriter.WriteBoolean(val, dest);
+			}
+		}
+		{ // FacebookShared
+			 bool val = a.FacebookShared;
+			if (val) {
+			 	ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+				ProtoWriter.WriteBoolean(val, dest);
+			}
+		}
+		{ // TwitterShared
+			 bool val = a.TwitterShared;
+			if (val) {
+			 	ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+				ProtoWriter.WriteBoolean(val, dest);
+			}
+		}
+		{ // hintsBreakdown
+			System.Collections.Generic.IEnumerable<int> vals = a.hintsBreakdown;
+			if (vals != null) {
+				// Each element gets its own field-15 header. A null or empty array writes nothing,
+				// so after a round trip both read back as whatever the new object holds.
+				foreach (int val in vals) {
+					ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+					ProtoWriter.WriteInt32(val, dest);
+				}
+			}
+		}
+		{ // correctFirstTry
+			 int val = a.correctFirstTry;
+			if (val != 0) {
+			 	ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+				ProtoWriter.WriteInt32(val, dest);
+			}
+		}
+		{ // scoreCzeusingBonus
+			float val = a.scoreCzeusingBonus;
+			if (val != 0f) {
+			 	ProtoWriter.WriteFieldHeader(17, WireType.Fixed32, dest);
+				ProtoWriter.WriteSingle(val, dest);
+			}
+		}
+	}
+	/// <summary>
+	/// Merges into the given instance when it is not null. Fields absent from the input keep their
+	/// current values.
+	/// </summary>
+	private static PlayedPuzzleData Read(PlayedPuzzleData a, ProtoReader source) {
+		int num;
+		while((num = source.ReadFieldHeader()) > 0)
+		switch (num) {
+		case 1:
+			if(a == null){
+				a = new PlayedPuzzleData();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // PuzzleId
+				var tmp = a;
+				 string val = source.ReadString();
+				if (val != null)
+					tmp.PuzzleId = val;
+			}
+			break;
+		case 2:
+			if(a == null){
+				a = new PlayedPuzzleData();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // StartTime
+				 System.DateTime val = BclHelpers.ReadDateTime(source);
+				a.StartTime = val;
+			}
+			break;
+		case 3:
+			if(a == null){
+				a = new PlayedPuzzleData();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // Duration
+				 float val = source.ReadSingle();
+				a.Duration = val;
+			}
+			break;
+		case 4:
+			if(a == null){
+				a = new PlayedPuzzleData();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // NumErrors
+				 int val = source.ReadInt32();
+				a.NumErrors = val;
+			}
+			break;
+		case 5:
+			if(a == null){
+				a = new PlayedPuzzleData();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // GameState
+				 PlayedPuzzleData.State val = default(PlayedPuzzleData.State);
+				int raw = source.ReadInt32();
+				switch (raw) {
+				case 0:
+					val = PlayedPuzzleData.State.NotStarted;
+					break;
+				case 1:
+					val = PlayedPuzzleData.State.InProgress;
+					break;
+				case 2:
+					val = PlayedPuzzleData.State.Completed;
+					break;
+				case 3:
+					val = PlayedPuzzleData.State.FailedSolved;
+					break;
+				case 4:
+					val = PlayedPuzzleData.State.FailedQuit;
+					break;
+				default:
+					source.ThrowEnumException(typeof(PlayedPuzzleData.State), raw);
+					break;
+				}
+				a.GameState = val;
+			}
+			break;
+		case 6:
+			if(a == null){
+				a = new PlayedPuzzleData();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // SaveName
+				var tmp = a;
+				 string val = source.ReadString();
+				if (val != null)
+					tmp.SaveName = val;
+			}
+			break;
+		case 7:
+			if(a == null){
+				a = new PlayedPuzzleData();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // Score
+				 float val = source.ReadSingle();
+				a.Score = val;
+			}
+			break;
+		case 8:
+			if(a == null){
+				a = new PlayedPuzzleData();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // HintsUsed
+				 int val = source.ReadInt32();
+				a.HintsUsed = val;
+			}
+			break;
+		case 9:
+			if(a == null){
+				a = new PlayedPuzzleData();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // Level
+				 Puzzle.Difficulty val = default(Puzzle.Difficulty);
+				int raw = source.ReadInt32();
+				switch (raw) {
+				case 0:
+					val = Puzzle.Difficulty.Tutorial;
+					break;
+				case 1:
+					val = Puzzle.Difficulty.Easy;
+					break;
+				case 2:
+					val = Puzzle.Difficulty.Medium;
+					break;
+				case 3:
+					val = Puzzle.Difficulty.Hard;
+					break;
+				case 4:
+					val = Puzzle.Difficulty.Challenge;
+					break;
+				case 5:
+					val = Puzzle.Difficulty.Expert_Online;
+					break;
+				default:
+					source.ThrowEnumException(typeof(Puzzle.Difficulty), raw);
+					break;
+				}
+				a.Level = val;
+			}
+			break;
+		case 10:
+			if(a == null){
+				a = new PlayedPuzzleData();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // Mode
+				 Puzzle.GameMode val = default(Puzzle.GameMode);
+				int raw = source.ReadInt32();
+				switch (raw) {
+				case 0:
+					val = Puzzle.GameMode.Untimed;
+					break;
+				case 1:
+					val = Puzzle.GameMode.Timed;
+					break;
+				default:
+					source.ThrowEnumException(typeof(Puzzle.GameMode), raw);
+					break;
+				}
+				a.Mode = val;
+			}
+			break;
+		case 11:
+			if(a == null){
+				a = new PlayedPuzzleData();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // SaveColour
+				 int val = source.ReadInt32();
+				a.SaveColour = val;
+			}
+			break;
+		case 12:
+			if(a == null){
+				a = new PlayedPuzzleData();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // cZeused
+				 bool val = source.ReadBoolean();
+				a.cZeused = val;
+			}
+			break;
+		case 13:
+			if(a == null){
+				a = new PlayedPuzzleData();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // FacebookShared
+				 bool val = source.ReadBoolean();
+				a.FacebookShared = val;
+			}
+			break;
+		case 14:
+			if(a == null){
+				a = new PlayedPuzzleData();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // TwitterShared
+				 bool val = source.ReadBoolean();
+				a.TwitterShared = val;
+			}
+			break;
+		case 15:
+			if(a == null){
+				a = new PlayedPuzzleData();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // hintsBreakdown
+				var tmp = a;
+				// The array is rebuilt on every hit of field 15, so values split across several
+				// non-adjacent runs accumulate in order.
+				int[] oldVal = tmp.hintsBreakdown, newVal;
+				 int[] val;
+				List<int> list = new List<int>();
+				// Both the packed form (one length-delimited block) and the one-header-per-value
+				// form are accepted, although Write emits only the latter.
+				if (source.WireType == WireType.String) {
+					var tok3 = ProtoReader.StartSubItem(source);
+					while(ProtoReader.HasSubValue(WireType.Varint, source))
+						list.Add(source.ReadInt32());
+					ProtoReader.EndSubItem(tok3, source);
+				} else {
+					int field = source.FieldNumber;
+					do {
+						list.Add(source.ReadInt32());
+					} while (source.TryReadFieldHeader(field));
+				}
+				// Read values are appended to any array already present instead of replacing it.
+				// For example, an old length of 2 plus 3 read values gives a 5-element array with
+				// the old values first.
+				newVal = oldVal;
+				int oldLen = newVal == null ? 0 : newVal.Length;
+				val = new int[oldLen + list.Count];
+				if(oldLen != 0) newVal.CopyTo(val, 0);
+				list.CopyTo(val, oldLen);
+				
+				if (val != null)
+					tmp.hintsBreakdown = val;
+			}
+			break;
+		case 16:
+			if(a == null){
+				a = new PlayedPuzzleData();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // correctFirstTry
+				 int val = source.ReadInt32();
+				a.correctFirstTry = val;
+			}
+			break;
+		case 17:
+			if(a == null){
+				a = new PlayedPuzzleData();
+				ProtoReader.NoteObject(a, source);
+			}
+			{ // scoreCzeusingBonus
+				 float val = source.ReadSingle();
+				a.scoreCzeusingBonus = val;
+			}
+			break;
+		default:
+		// tag not recognised
+			if(a == null){
+				a = new PlayedPuzzleData();
+				ProtoReader.NoteObject(a, source);
+			}
+			
+					source.SkipField();
+			break;
+		}
+		// An empty input yields a new PlayedPuzzleData, not null.
+		if(a == null){
+			a = new PlayedPuzzleData();
+			ProtoReader.NoteObject(a, source);
+		}
+		
+		return a;
+	}
+	/// <summary>
+	/// Same mapping as the GameState field in Write(PlayedPuzzleData); both must change together.
+	/// </summary>
+	private static void Write(PlayedPuzzleData.State a, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		switch (a) {
+		case PlayedPuzzleData.State.NotStarted:
+			ProtoWriter.WriteInt32(0, dest);
+			break;
+		case PlayedPuzzleData.State.InProgress:
+			ProtoWriter.WriteInt32(1, dest);
+			break;
+		case PlayedPuzzleData.State.Completed:
+			ProtoWriter.WriteInt32(2, dest);
+			break;
+		case PlayedPuzzleData.State.FailedSolved:
+			ProtoWriter.WriteInt32(3, dest);
+			break;
+		case PlayedPuzzleData.State.FailedQuit:
+			ProtoWriter.WriteInt32(4, dest);
+			break;
+		default:
+			ProtoWriter.ThrowEnumException(dest, a);
+			break;
+		}
+	}
+	/// <summary>
+	/// Wire values 0 to 4 must stay in step with the GameState mapping in both
+	/// Write(PlayedPuzzleData) and Write(State).
+	/// </summary>
+	private static PlayedPuzzleData.State Read(PlayedPuzzleData.State a, ProtoReader source) {
+		PlayedPuzzleData.State val = default(PlayedPuzzleData.State);
+		int raw = source.ReadInt32();
+		switch (raw) {
+		case 0:
+			val = PlayedPuzzleData.State.NotStarted;
+			break;
+		case 1:
+			val = PlayedPuzzleData.State.InProgress;
+			break;
+		case 2:
+			val = PlayedPuzzleData.State.Completed;
+			break;
+		case 3:
+			val = PlayedPuzzleData.State.FailedSolved;
+			break;
+		case 4:
+			val = PlayedPuzzleData.State.FailedQuit;
+			break;
+		default:
+			source.ThrowEnumException(typeof(PlayedPuzzleData.State), raw);
+			break;
+		}
+		return val;
+	}
+}
