@@ -10,11 +10,11 @@ public class MysteryNumberCell : PuzzleCell
 {
   // Mystery Number specific fields
   [ProtoMember(1)]
-  public readonly int MysteryRow;
+  public int MysteryRow;
   [ProtoMember(2)]
-  public readonly int MysteryColumn;
+  public int MysteryColumn;
   [ProtoMember(3)]
-  public readonly int Solution;
+  public int Solution;
   [ProtoMember(4)]
   public int Value;
   [ProtoMember(5)]
@@ -45,8 +45,8 @@ public class MysteryNumberCell : PuzzleCell
   }
 
   /// <summary>
-  /// Parameterless constructor for the serializers; the readonly fields keep their defaults unless
-  /// deserialization sets them.
+  /// Parameterless constructor for the serializers; MysteryRow, MysteryColumn and Solution keep
+  /// their defaults unless deserialization sets them.
   /// </summary>
   public MysteryNumberCell() : base() { }
 

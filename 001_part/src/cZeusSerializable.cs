@@ -452,13 +452,13 @@ public class SquareClueCell : PuzzleCell
 	public int MultiplicationClue;
 	
 	[DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(3)]
-	public readonly bool IsCZeus;
+	public bool IsCZeus;
 	
 	[DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(4)]
-	public readonly bool AdditionWasProvided;
+	public bool AdditionWasProvided;
 	
 	[DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(5)]
-	public readonly bool MultiplicationWasProvided;
+	public bool MultiplicationWasProvided;
 	
 	[DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(6)]
 	public int MysteryCellA;

@@ -2,7 +2,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
-using cZeusSerializable;
 
 public sealed partial class lormeVio : TypeModel
 {

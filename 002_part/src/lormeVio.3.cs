@@ -12,63 +12,63 @@ public sealed partial class lormeVio : TypeModel
 	private static void Write(Player.BoolProperties value, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		if (value == Player.BoolProperties.LEFT_HANDED_USER)
+		if (value == Player.BoolProperties.DisabledAds)
 		{
 			ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (value == Player.BoolProperties.COLOUR_FLASH_DISABLED)
+		else if (value == Player.BoolProperties.AnalyticsEnabled)
 		{
 			ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (value == Player.BoolProperties.VIBRATE_DISABLED)
+		else if (value == Player.BoolProperties.SoundEnabled)
 		{
 			ProtoWriter.WriteInt32(2, dest);
 		}
-		else if (value == Player.BoolProperties.DISPLAY_HELP)
+		else if (value == Player.BoolProperties.MusicEnabled)
 		{
 			ProtoWriter.WriteInt32(3, dest);
 		}
-		else if (value == Player.BoolProperties.SOUND_ON)
+		else if (value == Player.BoolProperties.ShowSprintInfo)
 		{
 			ProtoWriter.WriteInt32(4, dest);
 		}
-		else if (value == Player.BoolProperties.MUSIC_ON)
+		else if (value == Player.BoolProperties.ShowMarathonInfo)
 		{
 			ProtoWriter.WriteInt32(5, dest);
 		}
-		else if (value == Player.BoolProperties.SHOW_FAVORITE_SQUARES_POPUP)
+		else if (value == Player.BoolProperties.HasPressedForInfo)
 		{
 			ProtoWriter.WriteInt32(6, dest);
 		}
-		else if (value == Player.BoolProperties.PLAYER_PAID)
+		else if (value == Player.BoolProperties.ShownProgressionInfo)
 		{
 			ProtoWriter.WriteInt32(7, dest);
 		}
-		else if (value == Player.BoolProperties.PLAYER_PAID_FULL)
+		else if (value == Player.BoolProperties.NewItemReceivedMortal)
 		{
 			ProtoWriter.WriteInt32(8, dest);
 		}
-		else if (value == Player.BoolProperties.FACEBOOK_LOGGED_IN)
+		else if (value == Player.BoolProperties.NewItemReceivedHero)
 		{
 			ProtoWriter.WriteInt32(9, dest);
 		}
-		else if (value == Player.BoolProperties.FACEBOOK_CLOSED_TIMELINE_WHITELISTING)
+		else if (value == Player.BoolProperties.NewItemReceivedDemiGod)
 		{
 			ProtoWriter.WriteInt32(10, dest);
 		}
-		else if (value == Player.BoolProperties.FACEBOOK_CLOSED_TIMELINE_WHITELISTING_FAILED)
+		else if (value == Player.BoolProperties.NewItemReceivedOlympian)
 		{
 			ProtoWriter.WriteInt32(11, dest);
 		}
-		else if (value == Player.BoolProperties.FIRST_PUZZLE_STARTED)
+		else if (value == Player.BoolProperties.NewItemReceivedTitan)
 		{
 			ProtoWriter.WriteInt32(12, dest);
 		}
-		else if (value == Player.BoolProperties.PUZZLE_IN_PROGRESS)
+		else if (value == Player.BoolProperties.HasSeenTutorial)
 		{
 			ProtoWriter.WriteInt32(13, dest);
 		}
-		else if (value == Player.BoolProperties.TRIAL_MODE)
+		else if (value == Player.BoolProperties.NumOf)
 		{
 			ProtoWriter.WriteInt32(14, dest);
 		}
@@ -90,63 +90,63 @@ public sealed partial class lormeVio : TypeModel
 		int num = source.ReadInt32();
 		if (num == 0)
 		{
-			result = Player.BoolProperties.LEFT_HANDED_USER;
+			result = Player.BoolProperties.DisabledAds;
 		}
 		else if (num == 1)
 		{
-			result = Player.BoolProperties.COLOUR_FLASH_DISABLED;
+			result = Player.BoolProperties.AnalyticsEnabled;
 		}
 		else if (num == 2)
 		{
-			result = Player.BoolProperties.VIBRATE_DISABLED;
+			result = Player.BoolProperties.SoundEnabled;
 		}
 		else if (num == 3)
 		{
-			result = Player.BoolProperties.DISPLAY_HELP;
+			result = Player.BoolProperties.MusicEnabled;
 		}
 		else if (num == 4)
 		{
-			result = Player.BoolProperties.SOUND_ON;
+			result = Player.BoolProperties.ShowSprintInfo;
 		}
 		else if (num == 5)
 		{
-			result = Player.BoolProperties.MUSIC_ON;
+			result = Player.BoolProperties.ShowMarathonInfo;
 		}
 		else if (num == 6)
 		{
-			result = Player.BoolProperties.SHOW_FAVORITE_SQUARES_POPUP;
+			result = Player.BoolProperties.HasPressedForInfo;
 		}
 		else if (num == 7)
 		{
-			result = Player.BoolProperties.PLAYER_PAID;
+			result = Player.BoolProperties.ShownProgressionInfo;
 		}
 		else if (num == 8)
 		{
-			result = Player.BoolProperties.PLAYER_PAID_FULL;
+			result = Player.BoolProperties.NewItemReceivedMortal;
 		}
 		else if (num == 9)
 		{
-			result = Player.BoolProperties.FACEBOOK_LOGGED_IN;
+			result = Player.BoolProperties.NewItemReceivedHero;
 		}
 		else if (num == 10)
 		{
-			result = Player.BoolProperties.FACEBOOK_CLOSED_TIMELINE_WHITELISTING;
+			result = Player.BoolProperties.NewItemReceivedDemiGod;
 		}
 		else if (num == 11)
 		{
-			result = Player.BoolProperties.FACEBOOK_CLOSED_TIMELINE_WHITELISTING_FAILED;
+			result = Player.BoolProperties.NewItemReceivedOlympian;
 		}
 		else if (num == 12)
 		{
-			result = Player.BoolProperties.FIRST_PUZZLE_STARTED;
+			result = Player.BoolProperties.NewItemReceivedTitan;
 		}
 		else if (num == 13)
 		{
-			result = Player.BoolProperties.PUZZLE_IN_PROGRESS;
+			result = Player.BoolProperties.HasSeenTutorial;
 		}
 		else if (num == 14)
 		{
-			result = Player.BoolProperties.TRIAL_MODE;
+			result = Player.BoolProperties.NumOf;
 		}
 		else
 		{
@@ -213,27 +213,27 @@ public sealed partial class lormeVio : TypeModel
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			Puzzle.Difficulty difficulty = difficultyGrade;
 			// These wire numbers 0 to 5 are fixed in the same way as the flag mapping above.
-			if (difficulty == Puzzle.Difficulty.BLANK)
+			if (difficulty == Puzzle.Difficulty.Mortal)
 			{
 				ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (difficulty == Puzzle.Difficulty.BEGINNER)
+			else if (difficulty == Puzzle.Difficulty.Hero)
 			{
 				ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (difficulty == Puzzle.Difficulty.RISING)
+			else if (difficulty == Puzzle.Difficulty.DemiGod)
 			{
 				ProtoWriter.WriteInt32(2, dest);
 			}
-			else if (difficulty == Puzzle.Difficulty.AVERAGE)
+			else if (difficulty == Puzzle.Difficulty.Olympian)
 			{
 				ProtoWriter.WriteInt32(3, dest);
 			}
-			else if (difficulty == Puzzle.Difficulty.EXPERT)
+			else if (difficulty == Puzzle.Difficulty.Titan)
 			{
 				ProtoWriter.WriteInt32(4, dest);
 			}
-			else if (difficulty == Puzzle.Difficulty.EVIL_GENIUS)
+			else if (difficulty == Puzzle.Difficulty.NumOf)
 			{
 				ProtoWriter.WriteInt32(5, dest);
 			}
@@ -296,11 +296,11 @@ public sealed partial class lormeVio : TypeModel
 		{
 			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			Puzzle.GameMode gameMode = mode;
-			if (gameMode == Puzzle.GameMode.SOLVE)
+			if (gameMode == Puzzle.GameMode.Sprint)
 			{
 				ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (gameMode == Puzzle.GameMode.ERRORS)
+			else if (gameMode == Puzzle.GameMode.Marathon)
 			{
 				ProtoWriter.WriteInt32(1, dest);
 			}

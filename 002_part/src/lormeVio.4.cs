@@ -64,12 +64,12 @@ public sealed partial class lormeVio : TypeModel {
 					Puzzle.Difficulty tmp6;
 					int raw6 = source.ReadInt32();
 					switch (raw6) {
-						case 0: tmp6 = Puzzle.Difficulty.Novice; break;
-						case 1: tmp6 = Puzzle.Difficulty.Easy; break;
-						case 2: tmp6 = Puzzle.Difficulty.Medium; break;
-						case 3: tmp6 = Puzzle.Difficulty.Difficult; break;
-						case 4: tmp6 = Puzzle.Difficulty.Hard; break;
-						case 5: tmp6 = Puzzle.Difficulty.Expert; break;
+						case 0: tmp6 = Puzzle.Difficulty.Mortal; break;
+						case 1: tmp6 = Puzzle.Difficulty.Hero; break;
+						case 2: tmp6 = Puzzle.Difficulty.DemiGod; break;
+						case 3: tmp6 = Puzzle.Difficulty.Olympian; break;
+						case 4: tmp6 = Puzzle.Difficulty.Titan; break;
+						case 5: tmp6 = Puzzle.Difficulty.NumOf; break;
 						// Values outside 0 to 5 throw. The assignment after the throw only
 						// satisfies definite assignment.
 						default:
@@ -147,7 +147,7 @@ public sealed partial class lormeVio : TypeModel {
 					Puzzle.GameMode tmp29;
 					int raw29 = source.ReadInt32();
 					switch (raw29) {
-						case 0: tmp29 = Puzzle.GameMode.Default; break;
+						case 0: tmp29 = Puzzle.GameMode.Sprint; break;
 						case 1: tmp29 = Puzzle.GameMode.Marathon; break;
 						default:
 							source.ThrowEnumException(typeof (Puzzle.GameMode), raw29);
@@ -411,12 +411,12 @@ public sealed partial class lormeVio : TypeModel {
 	private static void Write(Puzzle.Difficulty value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value) {
-			case Puzzle.Difficulty.Novice: ProtoWriter.WriteInt32(0, dest); break;
-			case Puzzle.Difficulty.Easy: ProtoWriter.WriteInt32(1, dest); break;
-			case Puzzle.Difficulty.Medium: ProtoWriter.WriteInt32(2, dest); break;
-			case Puzzle.Difficulty.Difficult: ProtoWriter.WriteInt32(3, dest); break;
-			case Puzzle.Difficulty.Hard: ProtoWriter.WriteInt32(4, dest); break;
-			case Puzzle.Difficulty.Expert: ProtoWriter.WriteInt32(5, dest); break;
+			case Puzzle.Difficulty.Mortal: ProtoWriter.WriteInt32(0, dest); break;
+			case Puzzle.Difficulty.Hero: ProtoWriter.WriteInt32(1, dest); break;
+			case Puzzle.Difficulty.DemiGod: ProtoWriter.WriteInt32(2, dest); break;
+			case Puzzle.Difficulty.Olympian: ProtoWriter.WriteInt32(3, dest); break;
+			case Puzzle.Difficulty.Titan: ProtoWriter.WriteInt32(4, dest); break;
+			case Puzzle.Difficulty.NumOf: ProtoWriter.WriteInt32(5, dest); break;
 			default: ProtoWriter.ThrowEnumException(dest, value); break;
 		}
 	}
@@ -425,12 +425,12 @@ public sealed partial class lormeVio : TypeModel {
 		Puzzle.Difficulty tmp;
 		int raw = source.ReadInt32();
 		switch (raw) {
-			case 0: tmp = Puzzle.Difficulty.Novice; break;
-			case 1: tmp = Puzzle.Difficulty.Easy; break;
-			case 2: tmp = Puzzle.Difficulty.Medium; break;
-			case 3: tmp = Puzzle.Difficulty.Difficult; break;
-			case 4: tmp = Puzzle.Difficulty.Hard; break;
-			case 5: tmp = Puzzle.Difficulty.Expert; break;
+			case 0: tmp = Puzzle.Difficulty.Mortal; break;
+			case 1: tmp = Puzzle.Difficulty.Hero; break;
+			case 2: tmp = Puzzle.Difficulty.DemiGod; break;
+			case 3: tmp = Puzzle.Difficulty.Olympian; break;
+			case 4: tmp = Puzzle.Difficulty.Titan; break;
+			case 5: tmp = Puzzle.Difficulty.NumOf; break;
 			default:
 				source.ThrowEnumException(typeof (Puzzle.Difficulty), raw);
 				tmp = default(Puzzle.Difficulty);
@@ -440,12 +440,12 @@ public sealed partial class lormeVio : TypeModel {
 	}
 
 	/// <summary>
-	/// Uses the same layout as Difficulty: Default is 0 and Marathon is 1. Anything else throws.
+	/// Uses the same layout as Difficulty: Sprint is 0 and Marathon is 1. Anything else throws.
 	/// </summary>
 	private static void Write(Puzzle.GameMode value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value) {
-			case Puzzle.GameMode.Default: ProtoWriter.WriteInt32(0, dest); break;
+			case Puzzle.GameMode.Sprint: ProtoWriter.WriteInt32(0, dest); break;
 			case Puzzle.GameMode.Marathon: ProtoWriter.WriteInt32(1, dest); break;
 			default: ProtoWriter.ThrowEnumException(dest, value); break;
 		}
@@ -455,7 +455,7 @@ public sealed partial class lormeVio : TypeModel {
 		Puzzle.GameMode tmp;
 		int raw = source.ReadInt32();
 		switch (raw) {
-			case 0: tmp = Puzzle.GameMode.Default; break;
+			case 0: tmp = Puzzle.GameMode.Sprint; break;
 			case 1: tmp = Puzzle.GameMode.Marathon; break;
 			default:
 				source.ThrowEnumException(typeof (Puzzle.GameMode), raw);

@@ -310,13 +310,13 @@ public sealed partial class lormeVio : ProtoBuf.Meta.TypeModel
     private static void Write(PuzzleCell.CellType value, global::ProtoBuf.ProtoWriter writer)
     {
         // The header is written before the switch, so an unknown enum value throws with the header
-        // already in the output. For example, CellType_Clue comes out as 0x08 0x02.
+        // already in the output. For example, SquareClue comes out as 0x08 0x02.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
-            case PuzzleCell.CellType.CellType_None: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-            case PuzzleCell.CellType.CellType_MysteryNumber: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-            case PuzzleCell.CellType.CellType_Clue: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+            case PuzzleCell.CellType.MysteryNumber: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            case PuzzleCell.CellType.PairClue: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+            case PuzzleCell.CellType.SquareClue: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
             // Only the three listed members have numbers; any other value of the enum is refused.
             default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
         }
@@ -329,9 +329,9 @@ public sealed partial class lormeVio : ProtoBuf.Meta.TypeModel
         int rawValue = reader.ReadInt32();
         switch (rawValue)
         {
-            case 0: result = PuzzleCell.CellType.CellType_None; break;
-            case 1: result = PuzzleCell.CellType.CellType_MysteryNumber; break;
-            case 2: result = PuzzleCell.CellType.CellType_Clue; break;
+            case 0: result = PuzzleCell.CellType.MysteryNumber; break;
+            case 1: result = PuzzleCell.CellType.PairClue; break;
+            case 2: result = PuzzleCell.CellType.SquareClue; break;
             // Numbers outside 0 to 2 throw rather than producing an undefined enum value.
             default: reader.ThrowEnumException(typeof(PuzzleCell.CellType), rawValue); break;
         }

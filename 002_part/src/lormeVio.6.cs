@@ -1,10 +1,9 @@
 using System;
-using obnoVioSerializable;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
-using Puzzle;
-using Avatar;
+using static Puzzle;
+using static Avatar;
 
 public sealed partial class lormeVio : TypeModel
 {
@@ -121,7 +120,7 @@ public sealed partial class lormeVio : TypeModel
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num13, writer);
         }
-        int[] array5 = instance.obnoVioSquareDetectionLimit;
+        int[] array5 = instance.cZeusSquareDetectionLimit;
         if (array5 != null)
         {
             int[] array6 = array5;

@@ -254,7 +254,7 @@ public sealed partial class lormeVio : TypeModel
 					a = gameValues16;
 				}
 				GameValues gameValues17 = a;
-				int[] obnoVioSquareDetectionLimit = gameValues17.obnoVioSquareDetectionLimit;
+				int[] cZeusSquareDetectionLimit = gameValues17.cZeusSquareDetectionLimit;
 				List<int> list3 = new List<int>();
 				if (b.WireType != WireType.String)
 				{
@@ -274,9 +274,9 @@ public sealed partial class lormeVio : TypeModel
 					}
 					ProtoReader.EndSubItem(tok3, b);
 				}
-				int[] array6 = obnoVioSquareDetectionLimit;
+				int[] array6 = cZeusSquareDetectionLimit;
 				int num5;
-				if (obnoVioSquareDetectionLimit == null)
+				if (cZeusSquareDetectionLimit == null)
 				{
 					num5 = 0;
 				}
@@ -288,13 +288,13 @@ public sealed partial class lormeVio : TypeModel
 				int[] array7 = new int[num6 + list3.Count];
 				if (num6 != 0)
 				{
-					obnoVioSquareDetectionLimit.CopyTo(array7, 0);
+					cZeusSquareDetectionLimit.CopyTo(array7, 0);
 				}
 				list3.CopyTo(array7, num6);
 				int[] array8 = array7;
 				if (array7 != null)
 				{
-					gameValues17.obnoVioSquareDetectionLimit = array8;
+					gameValues17.cZeusSquareDetectionLimit = array8;
 				}
 				break;
 			}

@@ -50,28 +50,28 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 	private static void Write(global::System.Collections.Generic.KeyValuePair<Puzzle.Difficulty, Avatar> kvp, global::ProtoBuf.ProtoWriter dest)
 	{
 		Puzzle.Difficulty key = kvp.Key;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		// The enum is mapped to fixed wire numbers 0 to 5, which must stay in step with the read
 		// side. Renaming or reordering members is harmless as long as this mapping keeps the same
 		// numbers.
 		switch (key)
 		{
-		case Puzzle.Difficulty.Easy:
+		case Puzzle.Difficulty.Mortal:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case Puzzle.Difficulty.Medium:
+		case Puzzle.Difficulty.Hero:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case Puzzle.Difficulty.Hard:
+		case Puzzle.Difficulty.DemiGod:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case Puzzle.Difficulty.Expert:
+		case Puzzle.Difficulty.Olympian:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case Puzzle.Difficulty.Wizard:
+		case Puzzle.Difficulty.Titan:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case Puzzle.Difficulty.Speed:
+		case Puzzle.Difficulty.NumOf:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
 		default:
@@ -125,22 +125,22 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				switch (num2)
 				{
 				case 0:
-					key = Puzzle.Difficulty.Easy;
+					key = Puzzle.Difficulty.Mortal;
 					break;
 				case 1:
-					key = Puzzle.Difficulty.Medium;
+					key = Puzzle.Difficulty.Hero;
 					break;
 				case 2:
-					key = Puzzle.Difficulty.Hard;
+					key = Puzzle.Difficulty.DemiGod;
 					break;
 				case 3:
-					key = Puzzle.Difficulty.Expert;
+					key = Puzzle.Difficulty.Olympian;
 					break;
 				case 4:
-					key = Puzzle.Difficulty.Wizard;
+					key = Puzzle.Difficulty.Titan;
 					break;
 				case 5:
-					key = Puzzle.Difficulty.Speed;
+					key = Puzzle.Difficulty.NumOf;
 					break;
 				default:
 					source.ThrowEnumException(typeof(Puzzle.Difficulty), num2);
@@ -215,7 +215,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		int key = kvp.Key;
 		// The int key is always written, including zero, whereas string keys are left out when
 		// null.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
 		CachedJson value = kvp.Value;
 		if (value != null)
@@ -264,27 +264,27 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 	private static void Write(global::System.Collections.Generic.KeyValuePair<Puzzle.Difficulty, global::System.Collections.Generic.Dictionary<Avatar.EnhancementCategory, int>> kvp, global::ProtoBuf.ProtoWriter dest)
 	{
 		Puzzle.Difficulty key = kvp.Key;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		// Same difficulty numbering as the Avatar pair above; both must stay in step with the read
 		// side.
 		switch (key)
 		{
-		case Puzzle.Difficulty.Easy:
+		case Puzzle.Difficulty.Mortal:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case Puzzle.Difficulty.Medium:
+		case Puzzle.Difficulty.Hero:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case Puzzle.Difficulty.Hard:
+		case Puzzle.Difficulty.DemiGod:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case Puzzle.Difficulty.Expert:
+		case Puzzle.Difficulty.Olympian:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
-		case Puzzle.Difficulty.Wizard:
+		case Puzzle.Difficulty.Titan:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 			break;
-		case Puzzle.Difficulty.Speed:
+		case Puzzle.Difficulty.NumOf:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
 		default:
@@ -325,22 +325,22 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				switch (num2)
 				{
 				case 0:
-					key = Puzzle.Difficulty.Easy;
+					key = Puzzle.Difficulty.Mortal;
 					break;
 				case 1:
-					key = Puzzle.Difficulty.Medium;
+					key = Puzzle.Difficulty.Hero;
 					break;
 				case 2:
-					key = Puzzle.Difficulty.Hard;
+					key = Puzzle.Difficulty.DemiGod;
 					break;
 				case 3:
-					key = Puzzle.Difficulty.Expert;
+					key = Puzzle.Difficulty.Olympian;
 					break;
 				case 4:
-					key = Puzzle.Difficulty.Wizard;
+					key = Puzzle.Difficulty.Titan;
 					break;
 				case 5:
-					key = Puzzle.Difficulty.Speed;
+					key = Puzzle.Difficulty.NumOf;
 					break;
 				default:
 					source.ThrowEnumException(typeof(Puzzle.Difficulty), num2);
@@ -411,7 +411,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		// CachedJson starts with.
 		if (beingSent)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(beingSent, dest);
 		}
 	}
@@ -467,21 +467,21 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 	private static void Write(global::System.Collections.Generic.KeyValuePair<Avatar.EnhancementCategory, int> kvp, global::ProtoBuf.ProtoWriter dest)
 	{
 		Avatar.EnhancementCategory key = kvp.Key;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		// Categories use wire numbers 0 to 3, mirrored by the read side; any other value throws
 		// before the level is written.
 		switch (key)
 		{
-		case Avatar.EnhancementCategory.Core:
+		case Avatar.EnhancementCategory.Footwear:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case Avatar.EnhancementCategory.Staff:
+		case Avatar.EnhancementCategory.Chestwear:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case Avatar.EnhancementCategory.Bewilderment:
+		case Avatar.EnhancementCategory.Weapon:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
-		case Avatar.EnhancementCategory.Invocation:
+		case Avatar.EnhancementCategory.Headwear:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
 		default:
@@ -489,7 +489,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 			break;
 		}
 		int value = kvp.Value;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		// The level is written even when it is zero, so a stored zero reads back as present.
 		global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 	}
@@ -519,16 +519,16 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 			switch (num2)
 			{
 			case 0:
-				key = Avatar.EnhancementCategory.Core;
+				key = Avatar.EnhancementCategory.Footwear;
 				break;
 			case 1:
-				key = Avatar.EnhancementCategory.Staff;
+				key = Avatar.EnhancementCategory.Chestwear;
 				break;
 			case 2:
-				key = Avatar.EnhancementCategory.Bewilderment;
+				key = Avatar.EnhancementCategory.Weapon;
 				break;
 			case 3:
-				key = Avatar.EnhancementCategory.Invocation;
+				key = Avatar.EnhancementCategory.Headwear;
 				break;
 			default:
 				source.ThrowEnumException(typeof(Avatar.EnhancementCategory), num2);
@@ -556,7 +556,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 	/// Each key casts the value to one fixed type, so a mismatched value throws
 	/// InvalidCastException. A key outside 0 to 23 writes nothing.
 	/// </summary>
-	protected internal override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
+	protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
 	{
 		switch (key)
 		{
@@ -640,7 +640,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// A key outside 0 to 23 returns null rather than throwing.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
+	protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
 	{
 		return key switch
 		{

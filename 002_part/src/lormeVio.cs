@@ -31,14 +31,14 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 			// Zero is not written, so on read the property keeps whatever the new or passed-in
 			// object holds.
 			if (val != 0) {
-			 	ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			 	ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt16(val, dest);
 			}
 		}
 		{ // DifficultyProgressionVisualIndex
 			 short val = a.DifficultyProgressionVisualIndex;
 			if (val != 0) {
-			 	ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			 	ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt16(val, dest);
 			}
 		}
@@ -59,7 +59,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		{ // UnlockProgression
 			 int val = a.UnlockProgression;
 			if (val != 0) {
-			 	ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			 	ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
@@ -183,18 +183,18 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 	/// written.
 	/// </summary>
 	private static void Write(Avatar.EnhancementCategory a, ProtoWriter dest) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (a) {
-		case Avatar.EnhancementCategory.Hints:
+		case Avatar.EnhancementCategory.Footwear:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case Avatar.EnhancementCategory.Error_Prevention:
+		case Avatar.EnhancementCategory.Chestwear:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case Avatar.EnhancementCategory.Icons:
+		case Avatar.EnhancementCategory.Weapon:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case Avatar.EnhancementCategory.Scoring:
+		case Avatar.EnhancementCategory.Headwear:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
 		default:
@@ -210,16 +210,16 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		int raw = source.ReadInt32();
 		switch (raw) {
 		case 0:
-			val = Avatar.EnhancementCategory.Hints;
+			val = Avatar.EnhancementCategory.Footwear;
 			break;
 		case 1:
-			val = Avatar.EnhancementCategory.Error_Prevention;
+			val = Avatar.EnhancementCategory.Chestwear;
 			break;
 		case 2:
-			val = Avatar.EnhancementCategory.Icons;
+			val = Avatar.EnhancementCategory.Weapon;
 			break;
 		case 3:
-			val = Avatar.EnhancementCategory.Scoring;
+			val = Avatar.EnhancementCategory.Headwear;
 			break;
 		default:
 			source.ThrowEnumException(typeof(Avatar.EnhancementCategory), raw);
@@ -228,7 +228,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		return val;
 	}
 	private static void Write(PairClueCell.CellOrientation a, ProtoWriter dest) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (a) {
 		case PairClueCell.CellOrientation.Horizontal:
 			ProtoWriter.WriteInt32(0, dest);
@@ -291,30 +291,30 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		{ // NumErrors
 			 int val = a.NumErrors;
 			if (val != 0) {
-			 	ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			 	ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
 		{ // GameState
 			PlayedPuzzleData.State val = a.GameState;
-			// NotStarted (wire 0) is never written, so the case for it below is not reached. On
+			// Abandoned (wire 0) is never written, so the case for it below is not reached. On
 			// read, a missing field 5 leaves GameState as the object was created.
-			if (val != PlayedPuzzleData.State.NotStarted) {
-			 	ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			if (val != PlayedPuzzleData.State.Abandoned) {
+			 	ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				switch (val) {
-				case PlayedPuzzleData.State.NotStarted:
+				case PlayedPuzzleData.State.Abandoned:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
 				case PlayedPuzzleData.State.InProgress:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case PlayedPuzzleData.State.Completed:
+				case PlayedPuzzleData.State.CompletedFirstTime:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case PlayedPuzzleData.State.FailedSolved:
+				case PlayedPuzzleData.State.CompletedReplay:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
-				case PlayedPuzzleData.State.FailedQuit:
+				case PlayedPuzzleData.State.Failed:
 					ProtoWriter.WriteInt32(4, dest);
 					break;
 				default:
@@ -340,33 +340,33 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		{ // HintsUsed
 			 int val = a.HintsUsed;
 			if (val != 0) {
-			 	ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			 	ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
 		{ // Level
 			Puzzle.Difficulty val = a.Level;
-			// Tutorial (wire 0) is omitted like other defaults; a missing field 9 leaves Level
+			// Mortal (wire 0) is omitted like other defaults; a missing field 9 leaves Level
 			// untouched on read.
-			if (val != Puzzle.Difficulty.Tutorial) {
-			 	ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			if (val != Puzzle.Difficulty.Mortal) {
+			 	ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 				switch (val) {
-				case Puzzle.Difficulty.Tutorial:
+				case Puzzle.Difficulty.Mortal:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case Puzzle.Difficulty.Easy:
+				case Puzzle.Difficulty.Hero:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case Puzzle.Difficulty.Medium:
+				case Puzzle.Difficulty.DemiGod:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case Puzzle.Difficulty.Hard:
+				case Puzzle.Difficulty.Olympian:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
-				case Puzzle.Difficulty.Challenge:
+				case Puzzle.Difficulty.Titan:
 					ProtoWriter.WriteInt32(4, dest);
 					break;
-				case Puzzle.Difficulty.Expert_Online:
+				case Puzzle.Difficulty.NumOf:
 					ProtoWriter.WriteInt32(5, dest);
 					break;
 				default:
@@ -377,14 +377,14 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		}
 		{ // Mode
 			Puzzle.GameMode val = a.Mode;
-			// Untimed (wire 0) is omitted; a missing field 10 leaves Mode untouched on read.
-			if (val != Puzzle.GameMode.Untimed) {
-			 	ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			// Sprint (wire 0) is omitted; a missing field 10 leaves Mode untouched on read.
+			if (val != Puzzle.GameMode.Sprint) {
+			 	ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 				switch (val) {
-				case Puzzle.GameMode.Untimed:
+				case Puzzle.GameMode.Sprint:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case Puzzle.GameMode.Timed:
+				case Puzzle.GameMode.Marathon:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
 				default:
@@ -396,7 +396,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		{ // SaveColour
 			 int val = a.SaveColour;
 			if (val != 0) {
-			 	ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			 	ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
@@ -404,21 +404,21 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 			 bool val = a.cZeused;
 			// Only true is written; false is the absence of field 12.
 			if (val) {
-			 	ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			 	ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(val, dest);
 			}
 		}
 		{ // FacebookShared
 			 bool val = a.FacebookShared;
 			if (val) {
-			 	ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+			 	ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(val, dest);
 			}
 		}
 		{ // TwitterShared
 			 bool val = a.TwitterShared;
 			if (val) {
-			 	ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+			 	ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(val, dest);
 			}
 		}
@@ -428,7 +428,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				// Each element gets its own field-15 header. A null or empty array writes nothing,
 				// so after a round trip both read back as whatever the new object holds.
 				foreach (int val in vals) {
-					ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 			}
@@ -436,7 +436,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		{ // correctFirstTry
 			 int val = a.correctFirstTry;
 			if (val != 0) {
-			 	ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+			 	ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
@@ -508,19 +508,19 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				int raw = source.ReadInt32();
 				switch (raw) {
 				case 0:
-					val = PlayedPuzzleData.State.NotStarted;
+					val = PlayedPuzzleData.State.Abandoned;
 					break;
 				case 1:
 					val = PlayedPuzzleData.State.InProgress;
 					break;
 				case 2:
-					val = PlayedPuzzleData.State.Completed;
+					val = PlayedPuzzleData.State.CompletedFirstTime;
 					break;
 				case 3:
-					val = PlayedPuzzleData.State.FailedSolved;
+					val = PlayedPuzzleData.State.CompletedReplay;
 					break;
 				case 4:
-					val = PlayedPuzzleData.State.FailedQuit;
+					val = PlayedPuzzleData.State.Failed;
 					break;
 				default:
 					source.ThrowEnumException(typeof(PlayedPuzzleData.State), raw);
@@ -571,22 +571,22 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				int raw = source.ReadInt32();
 				switch (raw) {
 				case 0:
-					val = Puzzle.Difficulty.Tutorial;
+					val = Puzzle.Difficulty.Mortal;
 					break;
 				case 1:
-					val = Puzzle.Difficulty.Easy;
+					val = Puzzle.Difficulty.Hero;
 					break;
 				case 2:
-					val = Puzzle.Difficulty.Medium;
+					val = Puzzle.Difficulty.DemiGod;
 					break;
 				case 3:
-					val = Puzzle.Difficulty.Hard;
+					val = Puzzle.Difficulty.Olympian;
 					break;
 				case 4:
-					val = Puzzle.Difficulty.Challenge;
+					val = Puzzle.Difficulty.Titan;
 					break;
 				case 5:
-					val = Puzzle.Difficulty.Expert_Online;
+					val = Puzzle.Difficulty.NumOf;
 					break;
 				default:
 					source.ThrowEnumException(typeof(Puzzle.Difficulty), raw);
@@ -605,10 +605,10 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				int raw = source.ReadInt32();
 				switch (raw) {
 				case 0:
-					val = Puzzle.GameMode.Untimed;
+					val = Puzzle.GameMode.Sprint;
 					break;
 				case 1:
-					val = Puzzle.GameMode.Timed;
+					val = Puzzle.GameMode.Marathon;
 					break;
 				default:
 					source.ThrowEnumException(typeof(Puzzle.GameMode), raw);
@@ -673,7 +673,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				// form are accepted, although Write emits only the latter.
 				if (source.WireType == WireType.String) {
 					var tok3 = ProtoReader.StartSubItem(source);
-					while(ProtoReader.HasSubValue(WireType.Varint, source))
+					while(ProtoReader.HasSubValue(WireType.Variant, source))
 						list.Add(source.ReadInt32());
 					ProtoReader.EndSubItem(tok3, source);
 				} else {
@@ -737,21 +737,21 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 	/// Same mapping as the GameState field in Write(PlayedPuzzleData); both must change together.
 	/// </summary>
 	private static void Write(PlayedPuzzleData.State a, ProtoWriter dest) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (a) {
-		case PlayedPuzzleData.State.NotStarted:
+		case PlayedPuzzleData.State.Abandoned:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
 		case PlayedPuzzleData.State.InProgress:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case PlayedPuzzleData.State.Completed:
+		case PlayedPuzzleData.State.CompletedFirstTime:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case PlayedPuzzleData.State.FailedSolved:
+		case PlayedPuzzleData.State.CompletedReplay:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case PlayedPuzzleData.State.FailedQuit:
+		case PlayedPuzzleData.State.Failed:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
 		default:
@@ -768,19 +768,19 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		int raw = source.ReadInt32();
 		switch (raw) {
 		case 0:
-			val = PlayedPuzzleData.State.NotStarted;
+			val = PlayedPuzzleData.State.Abandoned;
 			break;
 		case 1:
 			val = PlayedPuzzleData.State.InProgress;
 			break;
 		case 2:
-			val = PlayedPuzzleData.State.Completed;
+			val = PlayedPuzzleData.State.CompletedFirstTime;
 			break;
 		case 3:
-			val = PlayedPuzzleData.State.FailedSolved;
+			val = PlayedPuzzleData.State.CompletedReplay;
 			break;
 		case 4:
-			val = PlayedPuzzleData.State.FailedQuit;
+			val = PlayedPuzzleData.State.Failed;
 			break;
 		default:
 			source.ThrowEnumException(typeof(PlayedPuzzleData.State), raw);
