@@ -1471,6 +1471,38 @@ case 84: {
     player.lightScore = reader.ReadSingle();
     break;
 }
+case 85: {
+    if( player == null ) {
+        Player created = new Player();
+        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+        player = created;
+    }
+    string[] existing = player.firebaseTokens;
+    global::System.Collections.Generic.List<string> values = new global::System.Collections.Generic.List<string>();
+    int fieldNumber = reader.FieldNumber;
+    do {
+        values.Add(reader.ReadString());
+    } while(reader.TryReadFieldHeader(fieldNumber));
+    string[] source = existing;
+    int length;
+    if( existing == null ) {
+        length = 0;
+    } else {
+        length = source.Length;
+    }
+    int offset = length;
+    string[] combined = new string[length + values.Count];
+    if( offset != 0 ) {
+        existing.CopyTo(combined, 0);
+    }
+    values.CopyTo(combined, offset);
+    string[] assigned = combined;
+    if( combined == null ) {
+    } else {
+        player.firebaseTokens = assigned;
+    }
+    break;
+}
 // An unknown field still creates the Player, so a message made only of unrecognised fields still
 // yields an instance.
 default: {

@@ -35,8 +35,8 @@ public sealed partial class lormeVio : ProtoBuf.Meta.TypeModel
                     int orientationValue = reader.ReadInt32();
                     switch (orientationValue)
                     {
-                        case 0: orientation = PairClueCell.CellOrientation.Vertical; break;
-                        case 1: orientation = PairClueCell.CellOrientation.Horizontal; break;
+                        case 0: orientation = PairClueCell.CellOrientation.Horizontal; break;
+                        case 1: orientation = PairClueCell.CellOrientation.Vertical; break;
                         // Only 0 and 1 are valid orientations. Any other number throws here, so
                         // Orientation is not assigned.
                         default: reader.ThrowEnumException(typeof(PairClueCell.CellOrientation), orientationValue); break;

@@ -1,7 +1,7 @@
 public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel {
 	
 		/// <summary>
-		/// Writes one Player as protobuf fields 1 to 84 in ascending order. Stored records are
+		/// Writes one Player as protobuf fields 1 to 85 in ascending order. Stored records are
 		/// keyed by these numbers, so an existing number must keep its meaning and wire type, and a
 		/// new member needs an unused number.
 		/// </summary>
@@ -504,6 +504,15 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel {
 			if ((num4 = obj.lightScore) != 0f) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(84, global::ProtoBuf.WireType.Fixed32, dest);
 				global::ProtoBuf.ProtoWriter.WriteSingle(num4, dest);
+			}
+			if (obj.firebaseTokens != null) {
+				string[] firebaseTokens = obj.firebaseTokens;
+				foreach (string val17 in firebaseTokens) {
+					if (val17 != null) {
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(85, global::ProtoBuf.WireType.String, dest);
+						global::ProtoBuf.ProtoWriter.WriteString(val17, dest);
+					}
+				}
 			}
 		}
 	}

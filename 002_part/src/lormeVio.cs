@@ -6,6 +6,38 @@ using ProtoBuf.Meta;
 public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 {
 	private static readonly Dictionary<Type, int> knownTypes;
+
+	/// <summary>
+	/// Each type maps to its case number in Serialize and Deserialize (lormeVio.8.cs).
+	/// </summary>
+	static lormeVio() {
+		knownTypes = new Dictionary<Type, int> {
+			{ typeof(PairClueCell), 0 },
+			{ typeof(SquareClueCell), 1 },
+			{ typeof(MysteryNumberCell), 2 },
+			{ typeof(Avatar), 3 },
+			{ typeof(Avatar.EnhancementCategory), 4 },
+			{ typeof(PairClueCell.CellOrientation), 5 },
+			{ typeof(PlayedPuzzleData), 6 },
+			{ typeof(PlayedPuzzleData.State), 7 },
+			{ typeof(Player), 8 },
+			{ typeof(Player.BoolProperties), 9 },
+			{ typeof(Puzzle), 10 },
+			{ typeof(Puzzle.Difficulty), 11 },
+			{ typeof(Puzzle.GameMode), 12 },
+			{ typeof(PuzzleCell), 13 },
+			{ typeof(PuzzleCell.CellType), 14 },
+			{ typeof(GameValues), 15 },
+			{ typeof(KeyValuePair<Avatar.EnhancementCategory, short>), 16 },
+			{ typeof(KeyValuePair<string, PlayedPuzzleData>), 17 },
+			{ typeof(KeyValuePair<Puzzle.Difficulty, Avatar>), 18 },
+			{ typeof(KeyValuePair<string, Puzzle>), 19 },
+			{ typeof(KeyValuePair<int, CachedJson>), 20 },
+			{ typeof(KeyValuePair<Puzzle.Difficulty, Dictionary<Avatar.EnhancementCategory, int>>), 21 },
+			{ typeof(CachedJson), 22 },
+			{ typeof(KeyValuePair<Avatar.EnhancementCategory, int>), 23 },
+		};
+	}
 	
 	private static void Write(Avatar a, ProtoWriter dest) {
 		// Only the exact type is accepted. A subclass instance throws, because its extra members
