@@ -73,6 +73,7 @@ public class SerializerTests
 		Assert.Equivalent(player, loaded, strict: true);
 		Puzzle puzzle = loaded.AutoSaved.Values.First();
 		Assert.Equal(player.AutoSaved.Values.First().Cells.Select(cell => cell.GetType()), puzzle.Cells.Select(cell => cell.GetType()));
+		// Fill gives every pair the one member that is not the default: Vertical, wire number 1.
 		Assert.All(puzzle.Cells.OfType<PairClueCell>(), pair => Assert.Equal(PairClueCell.CellOrientation.Vertical, pair.Orientation));
 	}
 
