@@ -134,18 +134,15 @@ public class SerializerTests
 	[Fact]
 	public void ReadsTuningValues()
 	{
+		// The constructor prefills every table; what is read must replace them, not add to them.
 		GameValues tuned = Fill(new GameValues());
-		var into = new GameValues();
-		foreach (FieldInfo field in typeof(GameValues).GetFields(BindingFlags.Public | BindingFlags.Instance))
-			if (field.FieldType.IsArray || field.Name == nameof(GameValues.EnhancementCosts))
-				field.SetValue(into, null);
-		GameValues loaded = Load(Bytes(Model, tuned), into);
+		GameValues loaded = Load<GameValues>(Bytes(Model, tuned));
 		Assert.Equivalent(tuned.EnhancementCosts, loaded.EnhancementCosts, strict: true);
 		Assert.Equal(Bytes(Model, tuned), Bytes(Model, loaded));
 	}
 
 	[Fact]
-	public void ProfileRoundTripsAsDataContractJson()
+	public void RoundTripsAsDataContractJson()
 	{
 		Puzzle puzzle = PuzzleTests.Parse();
 		var player = new Player
@@ -165,5 +162,12 @@ public class SerializerTests
 		Assert.Equal((puzzle.NumRows, puzzle.NumColumns, puzzle.MysterySquare, puzzle.DifficultyGrade), (back.NumRows, back.NumColumns, back.MysterySquare, back.DifficultyGrade));
 		Assert.Equal(puzzle.Cells.Select(cell => (cell.GetType(), cell.GridRow, cell.GridColumn)), back.Cells.Select(cell => (cell.GetType(), cell.GridRow, cell.GridColumn)));
 		Assert.Equivalent(puzzle.Cells.Where(cell => cell is not MysteryNumberCell), back.Cells.Where(cell => cell is not MysteryNumberCell), strict: true);
+
+		// The tables that are never serialized come back as the constructor builds them.
+		var tuning = new DataContractJsonSerializer(typeof(GameValues));
+		stream = new MemoryStream();
+		tuning.WriteObject(stream, new GameValues());
+		stream.Position = 0;
+		Assert.Equivalent(new GameValues(), tuning.ReadObject(stream), strict: true);
 	}
 }

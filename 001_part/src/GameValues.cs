@@ -34,9 +34,9 @@ public class GameValues
   /// Five slots, but only indexes 0 to 4 exist; a difficulty value of 5 or more would throw
   /// IndexOutOfRangeException.
   /// </summary>
-  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(6)]
+  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(6, OverwriteList = true)]
   public int[] cZeusedBonusCreditsSprint = new int[5];  // Indexed by Puzzle.Difficulty
-  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(7)]
+  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(7, OverwriteList = true)]
   public int[] cZeusedMaxErrors = new int[5];  // Indexed by Puzzle.Difficulty
   [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(8)]
   public int BeginPuzzleCost = 25;
@@ -53,19 +53,19 @@ public class GameValues
   /// <summary>
   /// Ten slots, unlike the five-slot arrays, because the constructor fills entries up to index 9.
   /// </summary>
-  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(14)]
+  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(14, OverwriteList = true)]
   public int[] cZeusSquareDetectionLimit = new int[10];  // Indexed by Difficulty of the Puzzle
   /// <summary>
   /// The grade is the tens digit of a cell credit value, so a credit of 37 reads index 3; a value
   /// of 50 or more falls outside the array.
   /// </summary>
-  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(15)]
+  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(15, OverwriteList = true)]
   public int[] UnlockGradeCost = new int[5];  // Indexed by Cell Credit Grade (The Tens Digit)
-  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(16)]
+  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(16, OverwriteList = true)]
   public int[] UnlockGradeScore = new int[5];  // Indexed by Cell Credit Grade (The Tens Digit)
-  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(17)]
+  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(17, OverwriteList = true)]
   public int[] UnlockcZeusGameCount = new int[5];  // Indexed by Cell Credit Grade (The Tens Digit)
-  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(18)]
+  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(18, OverwriteList = true)]
   public int[] FreeHints = new int[5];  // Indexed by Puzzle.Difficulty
 
   [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(19)]
@@ -82,10 +82,11 @@ public class GameValues
   public int DisableAdsCost = 0;
 
   /// <summary>
-  /// Has no DataMember or ProtoMember, so it is rebuilt by the constructor and never serialized.
+  /// Has no DataMember or ProtoMember, so it is rebuilt by the constructor (or OnDeserializing)
+  /// and never serialized.
   /// </summary>
   public Dictionary<Puzzle.Difficulty, int> UnlockAllEnhancementCost = new Dictionary<Puzzle.Difficulty, int>();  // Indexed by difficulty
-  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(25)]
+  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(25, OverwriteList = true)]
   public int[] PurchaseBatchCosts = new int[5];  // Indexed by difficulty
 
   [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(26)]
@@ -102,31 +103,31 @@ public class GameValues
   [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(31)]
   public float ScoringMultiplierD = 0.5f;
 
-  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(32)]
+  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(32, OverwriteList = true)]
   public int[] cZeusedBonusCreditsMarathon = new int[5];  // Indexed by Puzzle.Difficulty
-  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(33)]
+  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(33, OverwriteList = true)]
   public int[] cZeusedTimeMarathon = new int[5];  // Indexed by Puzzle.Difficulty
-  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(34)]
+  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(34, OverwriteList = true)]
   public int[] cZeusedTimeSprint = new int[5];  // Indexed by Puzzle.Difficulty
   [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(35)]
   public int BatchesPerLevel = 5;
 	/// <summary>
 	/// The only nested enhancement table that is serialized; the bonus and unlock tables below are
-	/// constructor-only.
+	/// built by the constructor (or OnDeserializing) only.
 	/// </summary>
-	[DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(36)]
+	[DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(36, OverwriteList = true)]
 	public Dictionary<Puzzle.Difficulty, Dictionary<Avatar.EnhancementCategory, int>> EnhancementCosts = new Dictionary<Puzzle.Difficulty, Dictionary<Avatar.EnhancementCategory, int>>();
   
   public Dictionary<Puzzle.Difficulty, Dictionary<Avatar.EnhancementCategory, int>> EnhancementBonuses = new Dictionary<Puzzle.Difficulty, Dictionary<Avatar.EnhancementCategory, int>>();
   public Dictionary<Puzzle.Difficulty, Dictionary<Avatar.EnhancementCategory, int>> EnhancementUnlockRequirement = new Dictionary<Puzzle.Difficulty, Dictionary<Avatar.EnhancementCategory, int>>();
 
-  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(37)]
+  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(37, OverwriteList = true)]
   public int[] requiredToMaster = new int[5];  // Indexed by Puzzle.Difficulty
   [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(38)]
   public int requiredToWizard = 150;
   [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(39)]
   public int SaveSlotsCost = 100;
-  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(40)]
+  [DataMember(IsRequired = false, EmitDefaultValue = false), ProtoMember(40, OverwriteList = true)]
   public int[] tcBeginPuzzleCostPerDiff = new int[5];  // Indexed by Puzzle.Difficulty
 
   /// <summary>
@@ -345,5 +346,18 @@ public class GameValues
     tcBeginPuzzleCostPerDiff[2] = 20;   // Hero
     tcBeginPuzzleCostPerDiff[3] = 25;   // Demigod
     tcBeginPuzzleCostPerDiff[4] = 30;   // Olympian
+  }
+
+  /// <summary>
+  /// The DataContract serializers skip the constructor, so the tables that are never serialized
+  /// are taken from a new instance before the members are read.
+  /// </summary>
+  [OnDeserializing]
+  private void OnDeserializing(StreamingContext context)
+  {
+    GameValues defaults = new GameValues();
+    UnlockAllEnhancementCost = defaults.UnlockAllEnhancementCost;
+    EnhancementBonuses = defaults.EnhancementBonuses;
+    EnhancementUnlockRequirement = defaults.EnhancementUnlockRequirement;
   }
 };

@@ -183,7 +183,7 @@ public class Puzzle
 		this.DifficultyRating = System.UInt16.Parse(line[5]);
 		// The level field is 1-based, while Difficulty starts at Mortal = 0.
 		int iDiff = System.Int32.Parse(line[6]) - 1;
-		if (!Enum.IsDefined(typeof(Difficulty), iDiff))
+		if (!Enum.IsDefined(typeof(Difficulty), iDiff) || iDiff == (int)Difficulty.NumOf)
 			throw new System.FormatException(string.Format("Puzzle Id: {0} - 'Level' definition invalid", this.PuzzleId));
 		this.DifficultyGrade = (Difficulty) iDiff;
 		

@@ -9,7 +9,7 @@ public sealed partial class lormeVio : TypeModel
 	/// <summary>
 	/// Fills the tuning settings from the current message, field by field. Passing null for a
 	/// creates a new object, while passing an existing one merges into it: scalar fields are
-	/// overwritten, but array and dictionary fields are extended. The result is never null, even
+	/// overwritten, and array and dictionary fields are replaced. The result is never null, even
 	/// for an empty message.
 	/// </summary>
 	private static GameValues Read(GameValues a, ProtoReader b)
@@ -79,7 +79,9 @@ public sealed partial class lormeVio : TypeModel
 					a = gameValues6;
 				}
 				GameValues gameValues7 = a;
-				int[] cZeusedBonusCreditsSprint = gameValues7.cZeusedBonusCreditsSprint;
+				// OverwriteList: the table read replaces the one the constructor prefilled, so the
+				// old array is not taken up.
+				int[] cZeusedBonusCreditsSprint = null;
 				List<int> list = new List<int>();
 				// Repeated ints come in two encodings, and both must be accepted. In the unpacked
 				// form each element has its own header, and TryReadFieldHeader keeps reading while
@@ -115,17 +117,15 @@ public sealed partial class lormeVio : TypeModel
 					num = cZeusedBonusCreditsSprint.Length;
 				}
 				int num2 = num;
-				// New elements are appended after any existing ones instead of replacing them. For
-				// example, an existing [5, 10] followed by a read of [20] gives [5, 10, 20]. This
-				// is why a field split across several places in the stream still ends up whole. It
-				// also means reading into an object that already holds this table makes it longer.
+				// With no old array, num2 is 0 and the new array holds just the values read. Reading
+				// into an object that already holds this table replaces it, and a field split
+				// across several places in the stream keeps only its last part.
 				int[] array = new int[num2 + list.Count];
 				if (num2 != 0)
 				{
 					cZeusedBonusCreditsSprint.CopyTo(array, 0);
 				}
-				// The copy starts at num2, so when the old array was null or empty, the read
-				// values begin at index 0.
+				// The copy starts at num2, so the read values begin at index 0.
 				list.CopyTo(array, num2);
 				int[] array2 = array;
 				if (array != null)
@@ -135,7 +135,7 @@ public sealed partial class lormeVio : TypeModel
 				break;
 			}
 			// The remaining int-array fields (7, 14–18, 25, 32–34, 37, 40) follow the same
-			// read-then-append pattern as field 6.
+			// read-then-replace pattern as field 6.
 			case 7:
 			{
 				if (a == null)
@@ -145,7 +145,7 @@ public sealed partial class lormeVio : TypeModel
 					a = gameValues8;
 				}
 				GameValues gameValues9 = a;
-				int[] cZeusedMaxErrors = gameValues9.cZeusedMaxErrors;
+				int[] cZeusedMaxErrors = null;
 				List<int> list2 = new List<int>();
 				if (b.WireType != WireType.String)
 				{
@@ -254,7 +254,7 @@ public sealed partial class lormeVio : TypeModel
 					a = gameValues16;
 				}
 				GameValues gameValues17 = a;
-				int[] cZeusSquareDetectionLimit = gameValues17.cZeusSquareDetectionLimit;
+				int[] cZeusSquareDetectionLimit = null;
 				List<int> list3 = new List<int>();
 				if (b.WireType != WireType.String)
 				{
@@ -307,7 +307,7 @@ public sealed partial class lormeVio : TypeModel
 					a = gameValues18;
 				}
 				GameValues gameValues19 = a;
-				int[] unlockGradeCost = gameValues19.UnlockGradeCost;
+				int[] unlockGradeCost = null;
 				List<int> list4 = new List<int>();
 				if (b.WireType != WireType.String)
 				{
@@ -360,7 +360,7 @@ public sealed partial class lormeVio : TypeModel
 					a = gameValues20;
 				}
 				GameValues gameValues21 = a;
-				int[] unlockGradeScore = gameValues21.UnlockGradeScore;
+				int[] unlockGradeScore = null;
 				List<int> list5 = new List<int>();
 				if (b.WireType != WireType.String)
 				{
@@ -413,7 +413,7 @@ public sealed partial class lormeVio : TypeModel
 					a = gameValues22;
 				}
 				GameValues gameValues23 = a;
-				int[] unlockcZeusGameCount = gameValues23.UnlockcZeusGameCount;
+				int[] unlockcZeusGameCount = null;
 				List<int> list6 = new List<int>();
 				if (b.WireType != WireType.String)
 				{
@@ -466,7 +466,7 @@ public sealed partial class lormeVio : TypeModel
 					a = gameValues24;
 				}
 				GameValues gameValues25 = a;
-				int[] freeHints = gameValues25.FreeHints;
+				int[] freeHints = null;
 				List<int> list7 = new List<int>();
 				if (b.WireType != WireType.String)
 				{
@@ -573,7 +573,7 @@ public sealed partial class lormeVio : TypeModel
 					a = gameValues32;
 				}
 				GameValues gameValues33 = a;
-				int[] purchaseBatchCosts = gameValues33.PurchaseBatchCosts;
+				int[] purchaseBatchCosts = null;
 				List<int> list8 = new List<int>();
 				if (b.WireType != WireType.String)
 				{
@@ -680,7 +680,7 @@ public sealed partial class lormeVio : TypeModel
 					a = gameValues40;
 				}
 				GameValues gameValues41 = a;
-				int[] cZeusedBonusCreditsMarathon = gameValues41.cZeusedBonusCreditsMarathon;
+				int[] cZeusedBonusCreditsMarathon = null;
 				List<int> list9 = new List<int>();
 				if (b.WireType != WireType.String)
 				{
@@ -733,7 +733,7 @@ public sealed partial class lormeVio : TypeModel
 					a = gameValues42;
 				}
 				GameValues gameValues43 = a;
-				int[] cZeusedTimeMarathon = gameValues43.cZeusedTimeMarathon;
+				int[] cZeusedTimeMarathon = null;
 				List<int> list10 = new List<int>();
 				if (b.WireType != WireType.String)
 				{
@@ -786,7 +786,7 @@ public sealed partial class lormeVio : TypeModel
 					a = gameValues44;
 				}
 				GameValues gameValues45 = a;
-				int[] cZeusedTimeSprint = gameValues45.cZeusedTimeSprint;
+				int[] cZeusedTimeSprint = null;
 				List<int> list11 = new List<int>();
 				if (b.WireType != WireType.String)
 				{
@@ -848,9 +848,10 @@ public sealed partial class lormeVio : TypeModel
 					a = gameValues47;
 				}
 				GameValues gameValues48 = a;
-				// dictionary2 keeps the original reference. It is used below to decide whether the
-				// property has to be set again.
-				Dictionary<global::Puzzle.Difficulty, Dictionary<global::Avatar.EnhancementCategory, int>> dictionary = gameValues48.EnhancementCosts;
+				// OverwriteList: the entries read replace the table the constructor prefilled, so
+				// the old dictionary is not taken up. dictionary2 keeps that null, and it is used
+				// below to decide whether the property has to be set again.
+				Dictionary<global::Puzzle.Difficulty, Dictionary<global::Avatar.EnhancementCategory, int>> dictionary = null;
 				Dictionary<global::Puzzle.Difficulty, Dictionary<global::Avatar.EnhancementCategory, int>> dictionary2 = dictionary;
 				if (dictionary == null)
 				{
@@ -864,16 +865,15 @@ public sealed partial class lormeVio : TypeModel
 					// Each entry is a length-delimited sub-message holding one key/value pair. It
 					// is read by the pair overload and then added through ICollection.Add. On a
 					// Dictionary, that Add throws if the Difficulty key is already present, so the
-					// same key appearing twice, or a key already in an existing dictionary, fails
-					// the whole read.
+					// same key appearing twice fails the whole read.
 					SubItemToken pairToken = ProtoReader.StartSubItem(b);
 					KeyValuePair<global::Puzzle.Difficulty, Dictionary<global::Avatar.EnhancementCategory, int>> pair = Read(default(KeyValuePair<global::Puzzle.Difficulty, Dictionary<global::Avatar.EnhancementCategory, int>>), b);
 					ProtoReader.EndSubItem(pairToken, b);
 					((ICollection<KeyValuePair<global::Puzzle.Difficulty, Dictionary<global::Avatar.EnhancementCategory, int>>>)dictionary).Add(pair);
 				}
 				while (b.TryReadFieldHeader(fieldNumber12));
-				// The property is set only when a new dictionary had to be created. An existing
-				// dictionary was filled in place, so it already holds the new entries.
+				// The property is set only when a new dictionary had to be created, which is now
+				// every time.
 				Dictionary<global::Puzzle.Difficulty, Dictionary<global::Avatar.EnhancementCategory, int>> dictionary3 = (((object)dictionary2 == dictionary) ? null : dictionary);
 				if (dictionary3 != null)
 				{
@@ -890,7 +890,7 @@ public sealed partial class lormeVio : TypeModel
 					a = gameValues49;
 				}
 				GameValues gameValues50 = a;
-				int[] requiredToMaster = gameValues50.requiredToMaster;
+				int[] requiredToMaster = null;
 				List<int> list12 = new List<int>();
 				if (b.WireType != WireType.String)
 				{
@@ -961,7 +961,7 @@ public sealed partial class lormeVio : TypeModel
 					a = gameValues53;
 				}
 				GameValues gameValues54 = a;
-				int[] tcBeginPuzzleCostPerDiff = gameValues54.tcBeginPuzzleCostPerDiff;
+				int[] tcBeginPuzzleCostPerDiff = null;
 				List<int> list13 = new List<int>();
 				if (b.WireType != WireType.String)
 				{
