@@ -8,7 +8,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 	private static readonly Dictionary<Type, int> knownTypes;
 
 	/// <summary>
-	/// Each type maps to its case number in Serialize and Deserialize (lormeVio.8.cs).
+	/// Each type maps to its case number in Serialize and Deserialize (lormeVio.PairsAndDispatch.cs).
 	/// </summary>
 	static lormeVio() {
 		knownTypes = new Dictionary<Type, int> {
