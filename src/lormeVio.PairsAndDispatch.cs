@@ -22,23 +22,22 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				}
 				else
 				{
-					PlayedPuzzleData obj = value;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					PlayedPuzzleData obj2 = Read(obj, source);
+					PlayedPuzzleData read = Read(value, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					// A null result keeps the previous value rather than clearing it.
-					if (obj2 != null)
+					if (read != null)
 					{
-						value = obj2;
+						value = read;
 					}
 				}
 			}
 			else
 			{
-				string obj3 = source.ReadString();
-				if (obj3 != null)
+				string readKey = source.ReadString();
+				if (readKey != null)
 				{
-					key = obj3;
+					key = readKey;
 				}
 			}
 		}
@@ -75,7 +74,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
 		default:
-			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)key);
+			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, key);
 			break;
 		}
 		Avatar value = kvp.Value;
@@ -107,13 +106,12 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				}
 				else
 				{
-					Avatar obj = value;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					Avatar obj2 = Read(obj, source);
+					Avatar read = Read(value, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					if (obj2 != null)
+					if (read != null)
 					{
-						value = obj2;
+						value = read;
 					}
 				}
 			}
@@ -121,8 +119,8 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 			{
 				// Wire values outside 0 to 5 throw, so data carrying a difficulty this build does
 				// not know cannot be loaded.
-				int num2 = source.ReadInt32();
-				switch (num2)
+				int raw = source.ReadInt32();
+				switch (raw)
 				{
 				case 0:
 					key = Puzzle.Difficulty.Mortal;
@@ -143,7 +141,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 					key = Puzzle.Difficulty.NumOf;
 					break;
 				default:
-					source.ThrowEnumException(typeof(Puzzle.Difficulty), num2);
+					source.ThrowEnumException(typeof(Puzzle.Difficulty), raw);
 					break;
 				}
 			}
@@ -187,22 +185,21 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				}
 				else
 				{
-					Puzzle obj = value;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					Puzzle obj2 = Read(obj, source);
+					Puzzle read = Read(value, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					if (obj2 != null)
+					if (read != null)
 					{
-						value = obj2;
+						value = read;
 					}
 				}
 			}
 			else
 			{
-				string obj3 = source.ReadString();
-				if (obj3 != null)
+				string readKey = source.ReadString();
+				if (readKey != null)
 				{
-					key = obj3;
+					key = readKey;
 				}
 			}
 		}
@@ -242,13 +239,12 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				}
 				else
 				{
-					CachedJson obj = value;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					CachedJson obj2 = Read(obj, source);
+					CachedJson read = Read(value, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					if (obj2 != null)
+					if (read != null)
 					{
-						value = obj2;
+						value = read;
 					}
 				}
 			}
@@ -288,22 +284,21 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 			break;
 		default:
-			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)key);
+			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, key);
 			break;
 		}
 		global::System.Collections.Generic.Dictionary<Avatar.EnhancementCategory, int> value = kvp.Value;
 		if (value != null)
 		{
-			global::System.Collections.Generic.Dictionary<Avatar.EnhancementCategory, int> obj = value;
 			// Each category/level pair becomes its own field-2 sub-message. An empty dictionary
 			// writes no field 2, so on read the value stays as passed in; from a default pair that
 			// means both null and empty come back as null.
-			foreach (global::System.Collections.Generic.KeyValuePair<Avatar.EnhancementCategory, int> item in obj)
+			foreach (global::System.Collections.Generic.KeyValuePair<Avatar.EnhancementCategory, int> item in value)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 				// The entry is a value type with no reference to track, so no instance is handed
 				// to the writer.
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)null, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
 				Write(item, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
@@ -321,8 +316,8 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 			{
 			case 1:
 			{
-				int num2 = source.ReadInt32();
-				switch (num2)
+				int raw = source.ReadInt32();
+				switch (raw)
 				{
 				case 0:
 					key = Puzzle.Difficulty.Mortal;
@@ -343,14 +338,13 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 					key = Puzzle.Difficulty.NumOf;
 					break;
 				default:
-					source.ThrowEnumException(typeof(Puzzle.Difficulty), num2);
+					source.ThrowEnumException(typeof(Puzzle.Difficulty), raw);
 					break;
 				}
 				break;
 			}
 			case 2:
 			{
-				global::System.Collections.Generic.Dictionary<Avatar.EnhancementCategory, int> obj = value;
 				if (value == null)
 				{
 					value = new global::System.Collections.Generic.Dictionary<Avatar.EnhancementCategory, int>();
@@ -359,28 +353,20 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				// a run of consecutive field-2 entries is read in one pass. If field 2 appears
 				// again after another field, the outer loop re-enters this case and keeps
 				// appending to the same dictionary.
-				int num2 = source.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				do
 				{
-					global::System.Collections.Generic.Dictionary<Avatar.EnhancementCategory, int> dictionary = value;
-					global::System.Collections.Generic.KeyValuePair<Avatar.EnhancementCategory, int> obj2 = default(global::System.Collections.Generic.KeyValuePair<Avatar.EnhancementCategory, int>);
-					global::System.Collections.Generic.KeyValuePair<Avatar.EnhancementCategory, int> kvp2 = obj2;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::System.Collections.Generic.KeyValuePair<Avatar.EnhancementCategory, int> item = Read(kvp2, source);
+					global::System.Collections.Generic.KeyValuePair<Avatar.EnhancementCategory, int> item = Read(default(global::System.Collections.Generic.KeyValuePair<Avatar.EnhancementCategory, int>), source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					// Dictionary.Add throws on a repeated category, so two field-2 entries with
 					// the same category fail the whole read instead of the later one winning.
-					dictionary.Add(item.Key, item.Value);
+					value.Add(item.Key, item.Value);
 				}
-				while (source.TryReadFieldHeader(num2));
+				while (source.TryReadFieldHeader(fieldNumber));
 				// Either branch leaves value as the dictionary that received the entries. A
 				// dictionary passed in is filled in place, so entries it already held stay and can
 				// collide with incoming ones.
-				global::System.Collections.Generic.Dictionary<Avatar.EnhancementCategory, int> obj3 = ((value == obj) ? null : value);
-				if (obj3 != null)
-				{
-					value = obj3;
-				}
 				break;
 			}
 			default:
@@ -430,11 +416,10 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 					obj = new CachedJson();
 					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 				}
-				CachedJson obj2 = obj;
-				string obj3 = source.ReadString();
-				if (obj3 != null)
+				string json = source.ReadString();
+				if (json != null)
 				{
-					obj2.json = obj3;
+					obj.json = json;
 				}
 				continue;
 			}
@@ -485,7 +470,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 			break;
 		default:
-			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)key);
+			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, key);
 			break;
 		}
 		int value = kvp.Value;
@@ -515,8 +500,8 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 			}
 			// Values outside 0 to 3 throw instead of being skipped, so an unknown category aborts
 			// the whole read.
-			int num2 = source.ReadInt32();
-			switch (num2)
+			int raw = source.ReadInt32();
+			switch (raw)
 			{
 			case 0:
 				key = Avatar.EnhancementCategory.Footwear;
@@ -531,7 +516,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				key = Avatar.EnhancementCategory.Headwear;
 				break;
 			default:
-				source.ThrowEnumException(typeof(Avatar.EnhancementCategory), num2);
+				source.ThrowEnumException(typeof(Avatar.EnhancementCategory), raw);
 				break;
 			}
 		}
@@ -648,31 +633,31 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 			1 => Read((SquareClueCell)value, source), 
 			2 => Read((MysteryNumberCell)value, source), 
 			3 => Read((Avatar)value, source), 
-			4 => _4(value, source), 
-			5 => _5(value, source), 
+			4 => ReadBoxedEnhancementCategory(value, source), 
+			5 => ReadBoxedCellOrientation(value, source), 
 			6 => Read((PlayedPuzzleData)value, source), 
-			7 => _7(value, source), 
+			7 => ReadBoxedState(value, source), 
 			8 => Read((Player)value, source), 
-			9 => _9(value, source), 
+			9 => ReadBoxedBoolProperties(value, source), 
 			10 => Read((Puzzle)value, source), 
-			11 => _11(value, source), 
-			12 => _12(value, source), 
+			11 => ReadBoxedDifficulty(value, source), 
+			12 => ReadBoxedGameMode(value, source), 
 			13 => Read((PuzzleCell)value, source), 
-			14 => _14(value, source), 
+			14 => ReadBoxedCellType(value, source), 
 			15 => Read((GameValues)value, source), 
-			16 => _16(value, source), 
-			17 => _17(value, source), 
-			18 => _18(value, source), 
-			19 => _19(value, source), 
-			20 => _20(value, source), 
-			21 => _21(value, source), 
+			16 => ReadBoxedCategoryShortPair(value, source), 
+			17 => ReadBoxedStringPlayedPuzzleDataPair(value, source), 
+			18 => ReadBoxedDifficultyAvatarPair(value, source), 
+			19 => ReadBoxedStringPuzzlePair(value, source), 
+			20 => ReadBoxedIntCachedJsonPair(value, source), 
+			21 => ReadBoxedDifficultyCostsPair(value, source), 
 			22 => Read((CachedJson)value, source), 
-			23 => _23(value, source), 
+			23 => ReadBoxedCategoryIntPair(value, source), 
 			_ => null, 
 		};
 	}
 
-	internal static object _4(object value, global::ProtoBuf.ProtoReader source)
+	internal static object ReadBoxedEnhancementCategory(object value, global::ProtoBuf.ProtoReader source)
 	{
 		// Unboxing a null object to an enum or KeyValuePair would throw, so a missing value is
 		// replaced by the type's default. For enums that is the zero value; for pairs it is a null
@@ -684,7 +669,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		return Read(default(Avatar.EnhancementCategory), source);
 	}
 
-	internal static object _5(object value, global::ProtoBuf.ProtoReader source)
+	internal static object ReadBoxedCellOrientation(object value, global::ProtoBuf.ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -693,7 +678,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		return Read(default(PairClueCell.CellOrientation), source);
 	}
 
-	internal static object _7(object value, global::ProtoBuf.ProtoReader source)
+	internal static object ReadBoxedState(object value, global::ProtoBuf.ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -702,7 +687,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		return Read(default(PlayedPuzzleData.State), source);
 	}
 
-	internal static object _9(object value, global::ProtoBuf.ProtoReader source)
+	internal static object ReadBoxedBoolProperties(object value, global::ProtoBuf.ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -711,7 +696,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		return Read(default(Player.BoolProperties), source);
 	}
 
-	internal static object _11(object value, global::ProtoBuf.ProtoReader source)
+	internal static object ReadBoxedDifficulty(object value, global::ProtoBuf.ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -720,7 +705,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		return Read(default(Puzzle.Difficulty), source);
 	}
 
-	internal static object _12(object value, global::ProtoBuf.ProtoReader source)
+	internal static object ReadBoxedGameMode(object value, global::ProtoBuf.ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -729,7 +714,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		return Read(default(Puzzle.GameMode), source);
 	}
 
-	internal static object _14(object value, global::ProtoBuf.ProtoReader source)
+	internal static object ReadBoxedCellType(object value, global::ProtoBuf.ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -738,7 +723,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		return Read(default(PuzzleCell.CellType), source);
 	}
 
-	internal static object _16(object value, global::ProtoBuf.ProtoReader source)
+	internal static object ReadBoxedCategoryShortPair(object value, global::ProtoBuf.ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -747,7 +732,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		return Read(default(global::System.Collections.Generic.KeyValuePair<Avatar.EnhancementCategory, short>), source);
 	}
 
-	internal static object _17(object value, global::ProtoBuf.ProtoReader source)
+	internal static object ReadBoxedStringPlayedPuzzleDataPair(object value, global::ProtoBuf.ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -756,7 +741,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		return Read(default(global::System.Collections.Generic.KeyValuePair<string, PlayedPuzzleData>), source);
 	}
 
-	internal static object _18(object value, global::ProtoBuf.ProtoReader source)
+	internal static object ReadBoxedDifficultyAvatarPair(object value, global::ProtoBuf.ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -765,7 +750,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		return Read(default(global::System.Collections.Generic.KeyValuePair<Puzzle.Difficulty, Avatar>), source);
 	}
 
-	internal static object _19(object value, global::ProtoBuf.ProtoReader source)
+	internal static object ReadBoxedStringPuzzlePair(object value, global::ProtoBuf.ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -774,7 +759,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		return Read(default(global::System.Collections.Generic.KeyValuePair<string, Puzzle>), source);
 	}
 
-	internal static object _20(object value, global::ProtoBuf.ProtoReader source)
+	internal static object ReadBoxedIntCachedJsonPair(object value, global::ProtoBuf.ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -783,7 +768,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		return Read(default(global::System.Collections.Generic.KeyValuePair<int, CachedJson>), source);
 	}
 
-	internal static object _21(object value, global::ProtoBuf.ProtoReader source)
+	internal static object ReadBoxedDifficultyCostsPair(object value, global::ProtoBuf.ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -792,7 +777,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 		return Read(default(global::System.Collections.Generic.KeyValuePair<Puzzle.Difficulty, global::System.Collections.Generic.Dictionary<Avatar.EnhancementCategory, int>>), source);
 	}
 
-	internal static object _23(object value, global::ProtoBuf.ProtoReader source)
+	internal static object ReadBoxedCategoryIntPair(object value, global::ProtoBuf.ProtoReader source)
 	{
 		if (value != null)
 		{
