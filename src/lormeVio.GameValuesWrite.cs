@@ -17,276 +17,265 @@ public sealed partial class lormeVio : TypeModel
     {
         // Only the exact type is accepted. A subclass's extra members would be silently dropped,
         // so it is rejected here instead.
-        if (((object)instance).GetType() != typeof(GameValues))
+        if (instance.GetType() != typeof(GameValues))
         {
             // This call throws, so nothing is written for a subclass.
-            TypeModel.ThrowUnexpectedSubtype(typeof(GameValues), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GameValues), instance.GetType());
         }
-        int num = instance.InitialCredits;
+        int initialCredits = instance.InitialCredits;
         // A zero scalar writes nothing and leaves no field in the message, so a reader's value for
         // it comes from its own default.
-        if (num != 0)
+        if (initialCredits != 0)
         {
             // The header is one varint holding (field << 3) | wire type. For example, (1 << 3) | 0
             // gives the single byte 0x08.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // A negative int32 is sign-extended to 64 bits and takes 10 bytes as a varint.
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(initialCredits, writer);
         }
-        int num2 = instance.InitialSaveSlots;
-        if (num2 != 0)
+        int initialSaveSlots = instance.InitialSaveSlots;
+        if (initialSaveSlots != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num2, writer);
+            ProtoWriter.WriteInt32(initialSaveSlots, writer);
         }
-        int num3 = instance.MysteryNumberHintCost;
-        if (num3 != 0)
+        int mysteryNumberHintCost = instance.MysteryNumberHintCost;
+        if (mysteryNumberHintCost != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num3, writer);
+            ProtoWriter.WriteInt32(mysteryNumberHintCost, writer);
         }
-        int num4 = instance.SquareClueHintCost;
-        if (num4 != 0)
+        int squareClueHintCost = instance.SquareClueHintCost;
+        if (squareClueHintCost != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num4, writer);
+            ProtoWriter.WriteInt32(squareClueHintCost, writer);
         }
-        int num5 = instance.PairClueHintCost;
-        if (num5 != 0)
+        int pairClueHintCost = instance.PairClueHintCost;
+        if (pairClueHintCost != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num5, writer);
+            ProtoWriter.WriteInt32(pairClueHintCost, writer);
         }
         // A null array and an empty array both write nothing, so a reader cannot tell them apart.
-        int[] array = instance.cZeusedBonusCreditsSprint;
-        if (array != null)
+        int[] cZeusedBonusCreditsSprint = instance.cZeusedBonusCreditsSprint;
+        if (cZeusedBonusCreditsSprint != null)
         {
-            int[] array2 = array;
             // Arrays are written unpacked, with one header per element in array order. Zero
             // elements are kept, so positions such as per-difficulty indexes survive the round
             // trip.
-            foreach (int num6 in array2)
+            foreach (int element in cZeusedBonusCreditsSprint)
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(num6, writer);
+                ProtoWriter.WriteInt32(element, writer);
             }
         }
-        int[] array3 = instance.cZeusedMaxErrors;
-        if (array3 != null)
+        int[] cZeusedMaxErrors = instance.cZeusedMaxErrors;
+        if (cZeusedMaxErrors != null)
         {
-            int[] array4 = array3;
-            foreach (int num7 in array4)
+            foreach (int element in cZeusedMaxErrors)
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(num7, writer);
+                ProtoWriter.WriteInt32(element, writer);
             }
         }
-        int num8 = instance.BeginPuzzleCost;
-        if (num8 != 0)
+        int beginPuzzleCost = instance.BeginPuzzleCost;
+        if (beginPuzzleCost != 0)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num8, writer);
+            ProtoWriter.WriteInt32(beginPuzzleCost, writer);
         }
-        float num9 = instance.CreditPennyRatio;
+        float creditPennyRatio = instance.CreditPennyRatio;
         // -0f equals 0f and is skipped. NaN never equals 0f, so it is written.
-        if (num9 != 0f)
+        if (creditPennyRatio != 0f)
         {
             // Fixed32 always takes the 4 payload bytes after the header, which is (9 << 3) | 5 =
             // 77.
             ProtoWriter.WriteFieldHeader(9, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(num9, writer);
+            ProtoWriter.WriteSingle(creditPennyRatio, writer);
         }
-        int num10 = instance.Bonus_FacebookShare;
-        if (num10 != 0)
+        int bonusFacebookShare = instance.Bonus_FacebookShare;
+        if (bonusFacebookShare != 0)
         {
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num10, writer);
+            ProtoWriter.WriteInt32(bonusFacebookShare, writer);
         }
-        int num11 = instance.Bonus_Register;
-        if (num11 != 0)
+        int bonusRegister = instance.Bonus_Register;
+        if (bonusRegister != 0)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num11, writer);
+            ProtoWriter.WriteInt32(bonusRegister, writer);
         }
-        int num12 = instance.Bonus_Daily;
-        if (num12 != 0)
+        int bonusDaily = instance.Bonus_Daily;
+        if (bonusDaily != 0)
         {
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num12, writer);
+            ProtoWriter.WriteInt32(bonusDaily, writer);
         }
-        int num13 = instance.Bonus_Gift;
-        if (num13 != 0)
+        int bonusGift = instance.Bonus_Gift;
+        if (bonusGift != 0)
         {
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num13, writer);
+            ProtoWriter.WriteInt32(bonusGift, writer);
         }
-        int[] array5 = instance.cZeusSquareDetectionLimit;
-        if (array5 != null)
+        int[] cZeusSquareDetectionLimit = instance.cZeusSquareDetectionLimit;
+        if (cZeusSquareDetectionLimit != null)
         {
-            int[] array6 = array5;
-            foreach (int num14 in array6)
+            foreach (int element in cZeusSquareDetectionLimit)
             {
                 ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(num14, writer);
+                ProtoWriter.WriteInt32(element, writer);
             }
         }
-        int[] array7 = instance.UnlockGradeCost;
-        if (array7 != null)
+        int[] unlockGradeCost = instance.UnlockGradeCost;
+        if (unlockGradeCost != null)
         {
-            int[] array8 = array7;
-            foreach (int num15 in array8)
+            foreach (int element in unlockGradeCost)
             {
                 ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(num15, writer);
+                ProtoWriter.WriteInt32(element, writer);
             }
         }
-        int[] array9 = instance.UnlockGradeScore;
-        if (array9 != null)
+        int[] unlockGradeScore = instance.UnlockGradeScore;
+        if (unlockGradeScore != null)
         {
-            int[] array10 = array9;
-            foreach (int num16 in array10)
+            foreach (int element in unlockGradeScore)
             {
                 ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(num16, writer);
+                ProtoWriter.WriteInt32(element, writer);
             }
         }
-        int[] array11 = instance.UnlockcZeusGameCount;
-        if (array11 != null)
+        int[] unlockcZeusGameCount = instance.UnlockcZeusGameCount;
+        if (unlockcZeusGameCount != null)
         {
-            int[] array12 = array11;
-            foreach (int num17 in array12)
+            foreach (int element in unlockcZeusGameCount)
             {
                 ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(num17, writer);
+                ProtoWriter.WriteInt32(element, writer);
             }
         }
-        int[] array13 = instance.FreeHints;
-        if (array13 != null)
+        int[] freeHints = instance.FreeHints;
+        if (freeHints != null)
         {
-            int[] array14 = array13;
-            foreach (int num18 in array14)
+            foreach (int element in freeHints)
             {
                 ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(num18, writer);
+                ProtoWriter.WriteInt32(element, writer);
             }
         }
-        float num19 = instance.ScoringConstant;
-        if (num19 != 0f)
+        float scoringConstant = instance.ScoringConstant;
+        if (scoringConstant != 0f)
         {
             ProtoWriter.WriteFieldHeader(19, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(num19, writer);
+            ProtoWriter.WriteSingle(scoringConstant, writer);
         }
-        float num20 = instance.ScoringPointPerMysteryNumber;
-        if (num20 != 0f)
+        float scoringPointPerMysteryNumber = instance.ScoringPointPerMysteryNumber;
+        if (scoringPointPerMysteryNumber != 0f)
         {
             ProtoWriter.WriteFieldHeader(20, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(num20, writer);
+            ProtoWriter.WriteSingle(scoringPointPerMysteryNumber, writer);
         }
-        float num21 = instance.ScoringIncorrectMysteryNumberPenalty;
-        if (num21 != 0f)
+        float scoringIncorrectMysteryNumberPenalty = instance.ScoringIncorrectMysteryNumberPenalty;
+        if (scoringIncorrectMysteryNumberPenalty != 0f)
         {
             ProtoWriter.WriteFieldHeader(21, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(num21, writer);
+            ProtoWriter.WriteSingle(scoringIncorrectMysteryNumberPenalty, writer);
         }
-        float num22 = instance.ScoringPointsPercZeusSquare;
-        if (num22 != 0f)
+        float scoringPointsPercZeusSquare = instance.ScoringPointsPercZeusSquare;
+        if (scoringPointsPercZeusSquare != 0f)
         {
             ProtoWriter.WriteFieldHeader(22, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(num22, writer);
+            ProtoWriter.WriteSingle(scoringPointsPercZeusSquare, writer);
         }
-        float num23 = instance.ScoringCluePenaltyFactor;
-        if (num23 != 0f)
+        float scoringCluePenaltyFactor = instance.ScoringCluePenaltyFactor;
+        if (scoringCluePenaltyFactor != 0f)
         {
             ProtoWriter.WriteFieldHeader(23, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(num23, writer);
+            ProtoWriter.WriteSingle(scoringCluePenaltyFactor, writer);
         }
-        int num24 = instance.DisableAdsCost;
-        if (num24 != 0)
+        int disableAdsCost = instance.DisableAdsCost;
+        if (disableAdsCost != 0)
         {
             ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num24, writer);
+            ProtoWriter.WriteInt32(disableAdsCost, writer);
         }
-        int[] array15 = instance.PurchaseBatchCosts;
-        if (array15 != null)
+        int[] purchaseBatchCosts = instance.PurchaseBatchCosts;
+        if (purchaseBatchCosts != null)
         {
-            int[] array16 = array15;
-            foreach (int num25 in array16)
+            foreach (int element in purchaseBatchCosts)
             {
                 ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(num25, writer);
+                ProtoWriter.WriteInt32(element, writer);
             }
         }
-        float num26 = instance.ScoringConstantNormal;
-        if (num26 != 0f)
+        float scoringConstantNormal = instance.ScoringConstantNormal;
+        if (scoringConstantNormal != 0f)
         {
             ProtoWriter.WriteFieldHeader(26, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(num26, writer);
+            ProtoWriter.WriteSingle(scoringConstantNormal, writer);
         }
-        float num27 = instance.ScoringPointPerMysteryNumberNormal;
-        if (num27 != 0f)
+        float scoringPointPerMysteryNumberNormal = instance.ScoringPointPerMysteryNumberNormal;
+        if (scoringPointPerMysteryNumberNormal != 0f)
         {
             ProtoWriter.WriteFieldHeader(27, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(num27, writer);
+            ProtoWriter.WriteSingle(scoringPointPerMysteryNumberNormal, writer);
         }
-        float num28 = instance.ScoringPointsPercZeusSquareNormal;
-        if (num28 != 0f)
+        float scoringPointsPercZeusSquareNormal = instance.ScoringPointsPercZeusSquareNormal;
+        if (scoringPointsPercZeusSquareNormal != 0f)
         {
             ProtoWriter.WriteFieldHeader(28, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(num28, writer);
+            ProtoWriter.WriteSingle(scoringPointsPercZeusSquareNormal, writer);
         }
-        float num29 = instance.ScoringCluePenaltyFactorNormal;
-        if (num29 != 0f)
+        float scoringCluePenaltyFactorNormal = instance.ScoringCluePenaltyFactorNormal;
+        if (scoringCluePenaltyFactorNormal != 0f)
         {
             ProtoWriter.WriteFieldHeader(29, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(num29, writer);
+            ProtoWriter.WriteSingle(scoringCluePenaltyFactorNormal, writer);
         }
-        float num30 = instance.ScoringCluePenaltyAttemptNormal;
-        if (num30 != 0f)
+        float scoringCluePenaltyAttemptNormal = instance.ScoringCluePenaltyAttemptNormal;
+        if (scoringCluePenaltyAttemptNormal != 0f)
         {
             ProtoWriter.WriteFieldHeader(30, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(num30, writer);
+            ProtoWriter.WriteSingle(scoringCluePenaltyAttemptNormal, writer);
         }
-        float num31 = instance.ScoringMultiplierD;
-        if (num31 != 0f)
+        float scoringMultiplierD = instance.ScoringMultiplierD;
+        if (scoringMultiplierD != 0f)
         {
             ProtoWriter.WriteFieldHeader(31, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(num31, writer);
+            ProtoWriter.WriteSingle(scoringMultiplierD, writer);
         }
-        int[] array17 = instance.cZeusedBonusCreditsMarathon;
-        if (array17 != null)
+        int[] cZeusedBonusCreditsMarathon = instance.cZeusedBonusCreditsMarathon;
+        if (cZeusedBonusCreditsMarathon != null)
         {
-            int[] array18 = array17;
-            foreach (int num32 in array18)
+            foreach (int element in cZeusedBonusCreditsMarathon)
             {
                 ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(num32, writer);
+                ProtoWriter.WriteInt32(element, writer);
             }
         }
-        int[] array19 = instance.cZeusedTimeMarathon;
-        if (array19 != null)
+        int[] cZeusedTimeMarathon = instance.cZeusedTimeMarathon;
+        if (cZeusedTimeMarathon != null)
         {
-            int[] array20 = array19;
-            foreach (int num33 in array20)
+            foreach (int element in cZeusedTimeMarathon)
             {
                 ProtoWriter.WriteFieldHeader(33, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(num33, writer);
+                ProtoWriter.WriteInt32(element, writer);
             }
         }
-        int[] array21 = instance.cZeusedTimeSprint;
-        if (array21 != null)
+        int[] cZeusedTimeSprint = instance.cZeusedTimeSprint;
+        if (cZeusedTimeSprint != null)
         {
-            int[] array22 = array21;
-            foreach (int num34 in array22)
+            foreach (int element in cZeusedTimeSprint)
             {
                 ProtoWriter.WriteFieldHeader(34, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(num34, writer);
+                ProtoWriter.WriteInt32(element, writer);
             }
         }
-        int num35 = instance.BatchesPerLevel;
-        if (num35 != 0)
+        int batchesPerLevel = instance.BatchesPerLevel;
+        if (batchesPerLevel != 0)
         {
             ProtoWriter.WriteFieldHeader(35, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num35, writer);
+            ProtoWriter.WriteInt32(batchesPerLevel, writer);
         }
         // Each dictionary entry becomes its own length-delimited field 36. The pairs come out in
         // Dictionary enumeration order, which is not sorted here.
@@ -311,38 +300,36 @@ public sealed partial class lormeVio : TypeModel
                 }
             }
         }
-        int[] array23 = instance.requiredToMaster;
-        if (array23 != null)
+        int[] requiredToMaster = instance.requiredToMaster;
+        if (requiredToMaster != null)
         {
-            int[] array24 = array23;
-            foreach (int num36 in array24)
+            foreach (int element in requiredToMaster)
             {
                 ProtoWriter.WriteFieldHeader(37, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(num36, writer);
+                ProtoWriter.WriteInt32(element, writer);
             }
         }
-        int num37 = instance.requiredToWizard;
-        if (num37 != 0)
+        int requiredToWizard = instance.requiredToWizard;
+        if (requiredToWizard != 0)
         {
             ProtoWriter.WriteFieldHeader(38, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num37, writer);
+            ProtoWriter.WriteInt32(requiredToWizard, writer);
         }
-        int num38 = instance.SaveSlotsCost;
-        if (num38 != 0)
+        int saveSlotsCost = instance.SaveSlotsCost;
+        if (saveSlotsCost != 0)
         {
             ProtoWriter.WriteFieldHeader(39, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num38, writer);
+            ProtoWriter.WriteInt32(saveSlotsCost, writer);
         }
         // Like the other lists, the per-difficulty costs rely on element order alone. No index is
         // written.
-        int[] array25 = instance.tcBeginPuzzleCostPerDiff;
-        if (array25 != null)
+        int[] tcBeginPuzzleCostPerDiff = instance.tcBeginPuzzleCostPerDiff;
+        if (tcBeginPuzzleCostPerDiff != null)
         {
-            int[] array26 = array25;
-            foreach (int num39 in array26)
+            foreach (int element in tcBeginPuzzleCostPerDiff)
             {
                 ProtoWriter.WriteFieldHeader(40, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(num39, writer);
+                ProtoWriter.WriteInt32(element, writer);
             }
         }
     }
