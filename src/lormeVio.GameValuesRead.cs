@@ -14,12 +14,12 @@ public sealed partial class lormeVio : TypeModel
 	/// </summary>
 	private static GameValues Read(GameValues a, ProtoReader b)
 	{
-		int result;
+		int field;
 		// ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
 		// loop. Fields may arrive in any order and may repeat.
-		while ((result = b.ReadFieldHeader()) > 0)
+		while ((field = b.ReadFieldHeader()) > 0)
 		{
-			switch (result)
+			switch (field)
 			{
 			case 1:
 				// The object is created only when the first field arrives. NoteObject registers it
@@ -28,45 +28,45 @@ public sealed partial class lormeVio : TypeModel
 				// number can come first.
 				if (a == null)
 				{
-					GameValues gameValues = new GameValues();
-					ProtoReader.NoteObject(gameValues, b);
-					a = gameValues;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.InitialCredits = b.ReadInt32();
 				break;
 			case 2:
 				if (a == null)
 				{
-					GameValues gameValues2 = new GameValues();
-					ProtoReader.NoteObject(gameValues2, b);
-					a = gameValues2;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.InitialSaveSlots = b.ReadInt32();
 				break;
 			case 3:
 				if (a == null)
 				{
-					GameValues gameValues3 = new GameValues();
-					ProtoReader.NoteObject(gameValues3, b);
-					a = gameValues3;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.MysteryNumberHintCost = b.ReadInt32();
 				break;
 			case 4:
 				if (a == null)
 				{
-					GameValues gameValues4 = new GameValues();
-					ProtoReader.NoteObject(gameValues4, b);
-					a = gameValues4;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.SquareClueHintCost = b.ReadInt32();
 				break;
 			case 5:
 				if (a == null)
 				{
-					GameValues gameValues5 = new GameValues();
-					ProtoReader.NoteObject(gameValues5, b);
-					a = gameValues5;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.PairClueHintCost = b.ReadInt32();
 				break;
@@ -74,15 +74,14 @@ public sealed partial class lormeVio : TypeModel
 			{
 				if (a == null)
 				{
-					GameValues gameValues6 = new GameValues();
-					ProtoReader.NoteObject(gameValues6, b);
-					a = gameValues6;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
-				GameValues gameValues7 = a;
 				// OverwriteList: the table read replaces the one the constructor prefilled, so the
 				// old array is not taken up.
 				int[] cZeusedBonusCreditsSprint = null;
-				List<int> list = new List<int>();
+				List<int> readValues = new List<int>();
 				// Repeated ints come in two encodings, and both must be accepted. In the unpacked
 				// form each element has its own header, and TryReadFieldHeader keeps reading while
 				// the next header has the same field number. The packed form arrives as one
@@ -92,7 +91,7 @@ public sealed partial class lormeVio : TypeModel
 					int fieldNumber = b.FieldNumber;
 					do
 					{
-						list.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
 					while (b.TryReadFieldHeader(fieldNumber));
 				}
@@ -100,37 +99,35 @@ public sealed partial class lormeVio : TypeModel
 				{
 					// This is the packed form. The sub-item bounds the block, and HasSubValue
 					// stops at its end, so an empty block adds no elements.
-					SubItemToken tok = ProtoReader.StartSubItem(b);
+					SubItemToken packedBlock = ProtoReader.StartSubItem(b);
 					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
-						list.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					ProtoReader.EndSubItem(tok, b);
+					ProtoReader.EndSubItem(packedBlock, b);
 				}
-				int num;
+				int oldLength;
 				if (cZeusedBonusCreditsSprint == null)
 				{
-					num = 0;
+					oldLength = 0;
 				}
 				else
 				{
-					num = cZeusedBonusCreditsSprint.Length;
+					oldLength = cZeusedBonusCreditsSprint.Length;
 				}
-				int num2 = num;
-				// With no old array, num2 is 0 and the new array holds just the values read. Reading
-				// into an object that already holds this table replaces it, and a field split
-				// across several places in the stream keeps only its last part.
-				int[] array = new int[num2 + list.Count];
-				if (num2 != 0)
+				// With no old array, oldLength is 0 and the new array holds just the values read.
+				// Reading into an object that already holds this table replaces it, and a field
+				// split across several places in the stream keeps only its last part.
+				int[] newArray = new int[oldLength + readValues.Count];
+				if (oldLength != 0)
 				{
-					cZeusedBonusCreditsSprint.CopyTo(array, 0);
+					cZeusedBonusCreditsSprint.CopyTo(newArray, 0);
 				}
-				// The copy starts at num2, so the read values begin at index 0.
-				list.CopyTo(array, num2);
-				int[] array2 = array;
-				if (array != null)
+				// The copy starts at oldLength, so the read values begin at index 0.
+				readValues.CopyTo(newArray, oldLength);
+				if (newArray != null)
 				{
-					gameValues7.cZeusedBonusCreditsSprint = array2;
+					a.cZeusedBonusCreditsSprint = newArray;
 				}
 				break;
 			}
@@ -140,70 +137,66 @@ public sealed partial class lormeVio : TypeModel
 			{
 				if (a == null)
 				{
-					GameValues gameValues8 = new GameValues();
-					ProtoReader.NoteObject(gameValues8, b);
-					a = gameValues8;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
-				GameValues gameValues9 = a;
 				int[] cZeusedMaxErrors = null;
-				List<int> list2 = new List<int>();
+				List<int> readValues = new List<int>();
 				if (b.WireType != WireType.String)
 				{
-					int fieldNumber2 = b.FieldNumber;
+					int fieldNumber = b.FieldNumber;
 					do
 					{
-						list2.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					while (b.TryReadFieldHeader(fieldNumber2));
+					while (b.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken tok2 = ProtoReader.StartSubItem(b);
+					SubItemToken packedBlock = ProtoReader.StartSubItem(b);
 					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
-						list2.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					ProtoReader.EndSubItem(tok2, b);
+					ProtoReader.EndSubItem(packedBlock, b);
 				}
-				int[] array3 = cZeusedMaxErrors;
-				int num3;
+				int oldLength;
 				if (cZeusedMaxErrors == null)
 				{
-					num3 = 0;
+					oldLength = 0;
 				}
 				else
 				{
-					num3 = array3.Length;
+					oldLength = cZeusedMaxErrors.Length;
 				}
-				int num4 = num3;
-				int[] array4 = new int[num4 + list2.Count];
-				if (num4 != 0)
+				int[] newArray = new int[oldLength + readValues.Count];
+				if (oldLength != 0)
 				{
-					cZeusedMaxErrors.CopyTo(array4, 0);
+					cZeusedMaxErrors.CopyTo(newArray, 0);
 				}
-				list2.CopyTo(array4, num4);
-				int[] array5 = array4;
-				if (array4 != null)
+				readValues.CopyTo(newArray, oldLength);
+				if (newArray != null)
 				{
-					gameValues9.cZeusedMaxErrors = array5;
+					a.cZeusedMaxErrors = newArray;
 				}
 				break;
 			}
 			case 8:
 				if (a == null)
 				{
-					GameValues gameValues10 = new GameValues();
-					ProtoReader.NoteObject(gameValues10, b);
-					a = gameValues10;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.BeginPuzzleCost = b.ReadInt32();
 				break;
 			case 9:
 				if (a == null)
 				{
-					GameValues gameValues11 = new GameValues();
-					ProtoReader.NoteObject(gameValues11, b);
-					a = gameValues11;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				// Float settings use ReadSingle, so the writer must encode these fields as 32-bit
 				// floats and not as varints.
@@ -212,36 +205,36 @@ public sealed partial class lormeVio : TypeModel
 			case 10:
 				if (a == null)
 				{
-					GameValues gameValues12 = new GameValues();
-					ProtoReader.NoteObject(gameValues12, b);
-					a = gameValues12;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.Bonus_FacebookShare = b.ReadInt32();
 				break;
 			case 11:
 				if (a == null)
 				{
-					GameValues gameValues13 = new GameValues();
-					ProtoReader.NoteObject(gameValues13, b);
-					a = gameValues13;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.Bonus_Register = b.ReadInt32();
 				break;
 			case 12:
 				if (a == null)
 				{
-					GameValues gameValues14 = new GameValues();
-					ProtoReader.NoteObject(gameValues14, b);
-					a = gameValues14;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.Bonus_Daily = b.ReadInt32();
 				break;
 			case 13:
 				if (a == null)
 				{
-					GameValues gameValues15 = new GameValues();
-					ProtoReader.NoteObject(gameValues15, b);
-					a = gameValues15;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.Bonus_Gift = b.ReadInt32();
 				break;
@@ -249,52 +242,48 @@ public sealed partial class lormeVio : TypeModel
 			{
 				if (a == null)
 				{
-					GameValues gameValues16 = new GameValues();
-					ProtoReader.NoteObject(gameValues16, b);
-					a = gameValues16;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
-				GameValues gameValues17 = a;
 				int[] cZeusSquareDetectionLimit = null;
-				List<int> list3 = new List<int>();
+				List<int> readValues = new List<int>();
 				if (b.WireType != WireType.String)
 				{
-					int fieldNumber3 = b.FieldNumber;
+					int fieldNumber = b.FieldNumber;
 					do
 					{
-						list3.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					while (b.TryReadFieldHeader(fieldNumber3));
+					while (b.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken tok3 = ProtoReader.StartSubItem(b);
+					SubItemToken packedBlock = ProtoReader.StartSubItem(b);
 					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
-						list3.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					ProtoReader.EndSubItem(tok3, b);
+					ProtoReader.EndSubItem(packedBlock, b);
 				}
-				int[] array6 = cZeusSquareDetectionLimit;
-				int num5;
+				int oldLength;
 				if (cZeusSquareDetectionLimit == null)
 				{
-					num5 = 0;
+					oldLength = 0;
 				}
 				else
 				{
-					num5 = array6.Length;
+					oldLength = cZeusSquareDetectionLimit.Length;
 				}
-				int num6 = num5;
-				int[] array7 = new int[num6 + list3.Count];
-				if (num6 != 0)
+				int[] newArray = new int[oldLength + readValues.Count];
+				if (oldLength != 0)
 				{
-					cZeusSquareDetectionLimit.CopyTo(array7, 0);
+					cZeusSquareDetectionLimit.CopyTo(newArray, 0);
 				}
-				list3.CopyTo(array7, num6);
-				int[] array8 = array7;
-				if (array7 != null)
+				readValues.CopyTo(newArray, oldLength);
+				if (newArray != null)
 				{
-					gameValues17.cZeusSquareDetectionLimit = array8;
+					a.cZeusSquareDetectionLimit = newArray;
 				}
 				break;
 			}
@@ -302,52 +291,48 @@ public sealed partial class lormeVio : TypeModel
 			{
 				if (a == null)
 				{
-					GameValues gameValues18 = new GameValues();
-					ProtoReader.NoteObject(gameValues18, b);
-					a = gameValues18;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
-				GameValues gameValues19 = a;
 				int[] unlockGradeCost = null;
-				List<int> list4 = new List<int>();
+				List<int> readValues = new List<int>();
 				if (b.WireType != WireType.String)
 				{
-					int fieldNumber4 = b.FieldNumber;
+					int fieldNumber = b.FieldNumber;
 					do
 					{
-						list4.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					while (b.TryReadFieldHeader(fieldNumber4));
+					while (b.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken tok4 = ProtoReader.StartSubItem(b);
+					SubItemToken packedBlock = ProtoReader.StartSubItem(b);
 					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
-						list4.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					ProtoReader.EndSubItem(tok4, b);
+					ProtoReader.EndSubItem(packedBlock, b);
 				}
-				int[] array9 = unlockGradeCost;
-				int num7;
+				int oldLength;
 				if (unlockGradeCost == null)
 				{
-					num7 = 0;
+					oldLength = 0;
 				}
 				else
 				{
-					num7 = array9.Length;
+					oldLength = unlockGradeCost.Length;
 				}
-				int num8 = num7;
-				int[] array10 = new int[num8 + list4.Count];
-				if (num8 != 0)
+				int[] newArray = new int[oldLength + readValues.Count];
+				if (oldLength != 0)
 				{
-					unlockGradeCost.CopyTo(array10, 0);
+					unlockGradeCost.CopyTo(newArray, 0);
 				}
-				list4.CopyTo(array10, num8);
-				int[] array11 = array10;
-				if (array10 != null)
+				readValues.CopyTo(newArray, oldLength);
+				if (newArray != null)
 				{
-					gameValues19.UnlockGradeCost = array11;
+					a.UnlockGradeCost = newArray;
 				}
 				break;
 			}
@@ -355,52 +340,48 @@ public sealed partial class lormeVio : TypeModel
 			{
 				if (a == null)
 				{
-					GameValues gameValues20 = new GameValues();
-					ProtoReader.NoteObject(gameValues20, b);
-					a = gameValues20;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
-				GameValues gameValues21 = a;
 				int[] unlockGradeScore = null;
-				List<int> list5 = new List<int>();
+				List<int> readValues = new List<int>();
 				if (b.WireType != WireType.String)
 				{
-					int fieldNumber5 = b.FieldNumber;
+					int fieldNumber = b.FieldNumber;
 					do
 					{
-						list5.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					while (b.TryReadFieldHeader(fieldNumber5));
+					while (b.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken tok5 = ProtoReader.StartSubItem(b);
+					SubItemToken packedBlock = ProtoReader.StartSubItem(b);
 					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
-						list5.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					ProtoReader.EndSubItem(tok5, b);
+					ProtoReader.EndSubItem(packedBlock, b);
 				}
-				int[] array12 = unlockGradeScore;
-				int num9;
+				int oldLength;
 				if (unlockGradeScore == null)
 				{
-					num9 = 0;
+					oldLength = 0;
 				}
 				else
 				{
-					num9 = array12.Length;
+					oldLength = unlockGradeScore.Length;
 				}
-				int num10 = num9;
-				int[] array13 = new int[num10 + list5.Count];
-				if (num10 != 0)
+				int[] newArray = new int[oldLength + readValues.Count];
+				if (oldLength != 0)
 				{
-					unlockGradeScore.CopyTo(array13, 0);
+					unlockGradeScore.CopyTo(newArray, 0);
 				}
-				list5.CopyTo(array13, num10);
-				int[] array14 = array13;
-				if (array13 != null)
+				readValues.CopyTo(newArray, oldLength);
+				if (newArray != null)
 				{
-					gameValues21.UnlockGradeScore = array14;
+					a.UnlockGradeScore = newArray;
 				}
 				break;
 			}
@@ -408,52 +389,48 @@ public sealed partial class lormeVio : TypeModel
 			{
 				if (a == null)
 				{
-					GameValues gameValues22 = new GameValues();
-					ProtoReader.NoteObject(gameValues22, b);
-					a = gameValues22;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
-				GameValues gameValues23 = a;
 				int[] unlockcZeusGameCount = null;
-				List<int> list6 = new List<int>();
+				List<int> readValues = new List<int>();
 				if (b.WireType != WireType.String)
 				{
-					int fieldNumber6 = b.FieldNumber;
+					int fieldNumber = b.FieldNumber;
 					do
 					{
-						list6.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					while (b.TryReadFieldHeader(fieldNumber6));
+					while (b.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken tok6 = ProtoReader.StartSubItem(b);
+					SubItemToken packedBlock = ProtoReader.StartSubItem(b);
 					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
-						list6.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					ProtoReader.EndSubItem(tok6, b);
+					ProtoReader.EndSubItem(packedBlock, b);
 				}
-				int[] array15 = unlockcZeusGameCount;
-				int num11;
+				int oldLength;
 				if (unlockcZeusGameCount == null)
 				{
-					num11 = 0;
+					oldLength = 0;
 				}
 				else
 				{
-					num11 = array15.Length;
+					oldLength = unlockcZeusGameCount.Length;
 				}
-				int num12 = num11;
-				int[] array16 = new int[num12 + list6.Count];
-				if (num12 != 0)
+				int[] newArray = new int[oldLength + readValues.Count];
+				if (oldLength != 0)
 				{
-					unlockcZeusGameCount.CopyTo(array16, 0);
+					unlockcZeusGameCount.CopyTo(newArray, 0);
 				}
-				list6.CopyTo(array16, num12);
-				int[] array17 = array16;
-				if (array16 != null)
+				readValues.CopyTo(newArray, oldLength);
+				if (newArray != null)
 				{
-					gameValues23.UnlockcZeusGameCount = array17;
+					a.UnlockcZeusGameCount = newArray;
 				}
 				break;
 			}
@@ -461,106 +438,102 @@ public sealed partial class lormeVio : TypeModel
 			{
 				if (a == null)
 				{
-					GameValues gameValues24 = new GameValues();
-					ProtoReader.NoteObject(gameValues24, b);
-					a = gameValues24;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
-				GameValues gameValues25 = a;
 				int[] freeHints = null;
-				List<int> list7 = new List<int>();
+				List<int> readValues = new List<int>();
 				if (b.WireType != WireType.String)
 				{
-					int fieldNumber7 = b.FieldNumber;
+					int fieldNumber = b.FieldNumber;
 					do
 					{
-						list7.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					while (b.TryReadFieldHeader(fieldNumber7));
+					while (b.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken tok7 = ProtoReader.StartSubItem(b);
+					SubItemToken packedBlock = ProtoReader.StartSubItem(b);
 					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
-						list7.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					ProtoReader.EndSubItem(tok7, b);
+					ProtoReader.EndSubItem(packedBlock, b);
 				}
-				int[] array18 = freeHints;
-				int num13;
+				int oldLength;
 				if (freeHints == null)
 				{
-					num13 = 0;
+					oldLength = 0;
 				}
 				else
 				{
-					num13 = array18.Length;
+					oldLength = freeHints.Length;
 				}
-				int num14 = num13;
-				int[] array19 = new int[num14 + list7.Count];
-				if (num14 != 0)
+				int[] newArray = new int[oldLength + readValues.Count];
+				if (oldLength != 0)
 				{
-					freeHints.CopyTo(array19, 0);
+					freeHints.CopyTo(newArray, 0);
 				}
-				list7.CopyTo(array19, num14);
-				int[] array20 = array19;
-				if (array19 != null)
+				readValues.CopyTo(newArray, oldLength);
+				if (newArray != null)
 				{
-					gameValues25.FreeHints = array20;
+					a.FreeHints = newArray;
 				}
 				break;
 			}
 			case 19:
 				if (a == null)
 				{
-					GameValues gameValues26 = new GameValues();
-					ProtoReader.NoteObject(gameValues26, b);
-					a = gameValues26;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.ScoringConstant = b.ReadSingle();
 				break;
 			case 20:
 				if (a == null)
 				{
-					GameValues gameValues27 = new GameValues();
-					ProtoReader.NoteObject(gameValues27, b);
-					a = gameValues27;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.ScoringPointPerMysteryNumber = b.ReadSingle();
 				break;
 			case 21:
 				if (a == null)
 				{
-					GameValues gameValues28 = new GameValues();
-					ProtoReader.NoteObject(gameValues28, b);
-					a = gameValues28;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.ScoringIncorrectMysteryNumberPenalty = b.ReadSingle();
 				break;
 			case 22:
 				if (a == null)
 				{
-					GameValues gameValues29 = new GameValues();
-					ProtoReader.NoteObject(gameValues29, b);
-					a = gameValues29;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.ScoringPointsPercZeusSquare = b.ReadSingle();
 				break;
 			case 23:
 				if (a == null)
 				{
-					GameValues gameValues30 = new GameValues();
-					ProtoReader.NoteObject(gameValues30, b);
-					a = gameValues30;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.ScoringCluePenaltyFactor = b.ReadSingle();
 				break;
 			case 24:
 				if (a == null)
 				{
-					GameValues gameValues31 = new GameValues();
-					ProtoReader.NoteObject(gameValues31, b);
-					a = gameValues31;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.DisableAdsCost = b.ReadInt32();
 				break;
@@ -568,106 +541,102 @@ public sealed partial class lormeVio : TypeModel
 			{
 				if (a == null)
 				{
-					GameValues gameValues32 = new GameValues();
-					ProtoReader.NoteObject(gameValues32, b);
-					a = gameValues32;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
-				GameValues gameValues33 = a;
 				int[] purchaseBatchCosts = null;
-				List<int> list8 = new List<int>();
+				List<int> readValues = new List<int>();
 				if (b.WireType != WireType.String)
 				{
-					int fieldNumber8 = b.FieldNumber;
+					int fieldNumber = b.FieldNumber;
 					do
 					{
-						list8.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					while (b.TryReadFieldHeader(fieldNumber8));
+					while (b.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken tok8 = ProtoReader.StartSubItem(b);
+					SubItemToken packedBlock = ProtoReader.StartSubItem(b);
 					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
-						list8.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					ProtoReader.EndSubItem(tok8, b);
+					ProtoReader.EndSubItem(packedBlock, b);
 				}
-				int[] array21 = purchaseBatchCosts;
-				int num15;
+				int oldLength;
 				if (purchaseBatchCosts == null)
 				{
-					num15 = 0;
+					oldLength = 0;
 				}
 				else
 				{
-					num15 = array21.Length;
+					oldLength = purchaseBatchCosts.Length;
 				}
-				int num16 = num15;
-				int[] array22 = new int[num16 + list8.Count];
-				if (num16 != 0)
+				int[] newArray = new int[oldLength + readValues.Count];
+				if (oldLength != 0)
 				{
-					purchaseBatchCosts.CopyTo(array22, 0);
+					purchaseBatchCosts.CopyTo(newArray, 0);
 				}
-				list8.CopyTo(array22, num16);
-				int[] array23 = array22;
-				if (array22 != null)
+				readValues.CopyTo(newArray, oldLength);
+				if (newArray != null)
 				{
-					gameValues33.PurchaseBatchCosts = array23;
+					a.PurchaseBatchCosts = newArray;
 				}
 				break;
 			}
 			case 26:
 				if (a == null)
 				{
-					GameValues gameValues34 = new GameValues();
-					ProtoReader.NoteObject(gameValues34, b);
-					a = gameValues34;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.ScoringConstantNormal = b.ReadSingle();
 				break;
 			case 27:
 				if (a == null)
 				{
-					GameValues gameValues35 = new GameValues();
-					ProtoReader.NoteObject(gameValues35, b);
-					a = gameValues35;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.ScoringPointPerMysteryNumberNormal = b.ReadSingle();
 				break;
 			case 28:
 				if (a == null)
 				{
-					GameValues gameValues36 = new GameValues();
-					ProtoReader.NoteObject(gameValues36, b);
-					a = gameValues36;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.ScoringPointsPercZeusSquareNormal = b.ReadSingle();
 				break;
 			case 29:
 				if (a == null)
 				{
-					GameValues gameValues37 = new GameValues();
-					ProtoReader.NoteObject(gameValues37, b);
-					a = gameValues37;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.ScoringCluePenaltyFactorNormal = b.ReadSingle();
 				break;
 			case 30:
 				if (a == null)
 				{
-					GameValues gameValues38 = new GameValues();
-					ProtoReader.NoteObject(gameValues38, b);
-					a = gameValues38;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.ScoringCluePenaltyAttemptNormal = b.ReadSingle();
 				break;
 			case 31:
 				if (a == null)
 				{
-					GameValues gameValues39 = new GameValues();
-					ProtoReader.NoteObject(gameValues39, b);
-					a = gameValues39;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.ScoringMultiplierD = b.ReadSingle();
 				break;
@@ -675,52 +644,48 @@ public sealed partial class lormeVio : TypeModel
 			{
 				if (a == null)
 				{
-					GameValues gameValues40 = new GameValues();
-					ProtoReader.NoteObject(gameValues40, b);
-					a = gameValues40;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
-				GameValues gameValues41 = a;
 				int[] cZeusedBonusCreditsMarathon = null;
-				List<int> list9 = new List<int>();
+				List<int> readValues = new List<int>();
 				if (b.WireType != WireType.String)
 				{
-					int fieldNumber9 = b.FieldNumber;
+					int fieldNumber = b.FieldNumber;
 					do
 					{
-						list9.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					while (b.TryReadFieldHeader(fieldNumber9));
+					while (b.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken tok9 = ProtoReader.StartSubItem(b);
+					SubItemToken packedBlock = ProtoReader.StartSubItem(b);
 					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
-						list9.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					ProtoReader.EndSubItem(tok9, b);
+					ProtoReader.EndSubItem(packedBlock, b);
 				}
-				int[] array24 = cZeusedBonusCreditsMarathon;
-				int num17;
+				int oldLength;
 				if (cZeusedBonusCreditsMarathon == null)
 				{
-					num17 = 0;
+					oldLength = 0;
 				}
 				else
 				{
-					num17 = array24.Length;
+					oldLength = cZeusedBonusCreditsMarathon.Length;
 				}
-				int num18 = num17;
-				int[] array25 = new int[num18 + list9.Count];
-				if (num18 != 0)
+				int[] newArray = new int[oldLength + readValues.Count];
+				if (oldLength != 0)
 				{
-					cZeusedBonusCreditsMarathon.CopyTo(array25, 0);
+					cZeusedBonusCreditsMarathon.CopyTo(newArray, 0);
 				}
-				list9.CopyTo(array25, num18);
-				int[] array26 = array25;
-				if (array25 != null)
+				readValues.CopyTo(newArray, oldLength);
+				if (newArray != null)
 				{
-					gameValues41.cZeusedBonusCreditsMarathon = array26;
+					a.cZeusedBonusCreditsMarathon = newArray;
 				}
 				break;
 			}
@@ -728,52 +693,48 @@ public sealed partial class lormeVio : TypeModel
 			{
 				if (a == null)
 				{
-					GameValues gameValues42 = new GameValues();
-					ProtoReader.NoteObject(gameValues42, b);
-					a = gameValues42;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
-				GameValues gameValues43 = a;
 				int[] cZeusedTimeMarathon = null;
-				List<int> list10 = new List<int>();
+				List<int> readValues = new List<int>();
 				if (b.WireType != WireType.String)
 				{
-					int fieldNumber10 = b.FieldNumber;
+					int fieldNumber = b.FieldNumber;
 					do
 					{
-						list10.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					while (b.TryReadFieldHeader(fieldNumber10));
+					while (b.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken tok10 = ProtoReader.StartSubItem(b);
+					SubItemToken packedBlock = ProtoReader.StartSubItem(b);
 					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
-						list10.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					ProtoReader.EndSubItem(tok10, b);
+					ProtoReader.EndSubItem(packedBlock, b);
 				}
-				int[] array27 = cZeusedTimeMarathon;
-				int num19;
+				int oldLength;
 				if (cZeusedTimeMarathon == null)
 				{
-					num19 = 0;
+					oldLength = 0;
 				}
 				else
 				{
-					num19 = array27.Length;
+					oldLength = cZeusedTimeMarathon.Length;
 				}
-				int num20 = num19;
-				int[] array28 = new int[num20 + list10.Count];
-				if (num20 != 0)
+				int[] newArray = new int[oldLength + readValues.Count];
+				if (oldLength != 0)
 				{
-					cZeusedTimeMarathon.CopyTo(array28, 0);
+					cZeusedTimeMarathon.CopyTo(newArray, 0);
 				}
-				list10.CopyTo(array28, num20);
-				int[] array29 = array28;
-				if (array28 != null)
+				readValues.CopyTo(newArray, oldLength);
+				if (newArray != null)
 				{
-					gameValues43.cZeusedTimeMarathon = array29;
+					a.cZeusedTimeMarathon = newArray;
 				}
 				break;
 			}
@@ -781,61 +742,57 @@ public sealed partial class lormeVio : TypeModel
 			{
 				if (a == null)
 				{
-					GameValues gameValues44 = new GameValues();
-					ProtoReader.NoteObject(gameValues44, b);
-					a = gameValues44;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
-				GameValues gameValues45 = a;
 				int[] cZeusedTimeSprint = null;
-				List<int> list11 = new List<int>();
+				List<int> readValues = new List<int>();
 				if (b.WireType != WireType.String)
 				{
-					int fieldNumber11 = b.FieldNumber;
+					int fieldNumber = b.FieldNumber;
 					do
 					{
-						list11.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					while (b.TryReadFieldHeader(fieldNumber11));
+					while (b.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken tok11 = ProtoReader.StartSubItem(b);
+					SubItemToken packedBlock = ProtoReader.StartSubItem(b);
 					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
-						list11.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					ProtoReader.EndSubItem(tok11, b);
+					ProtoReader.EndSubItem(packedBlock, b);
 				}
-				int[] array30 = cZeusedTimeSprint;
-				int num21;
+				int oldLength;
 				if (cZeusedTimeSprint == null)
 				{
-					num21 = 0;
+					oldLength = 0;
 				}
 				else
 				{
-					num21 = array30.Length;
+					oldLength = cZeusedTimeSprint.Length;
 				}
-				int num22 = num21;
-				int[] array31 = new int[num22 + list11.Count];
-				if (num22 != 0)
+				int[] newArray = new int[oldLength + readValues.Count];
+				if (oldLength != 0)
 				{
-					cZeusedTimeSprint.CopyTo(array31, 0);
+					cZeusedTimeSprint.CopyTo(newArray, 0);
 				}
-				list11.CopyTo(array31, num22);
-				int[] array32 = array31;
-				if (array31 != null)
+				readValues.CopyTo(newArray, oldLength);
+				if (newArray != null)
 				{
-					gameValues45.cZeusedTimeSprint = array32;
+					a.cZeusedTimeSprint = newArray;
 				}
 				break;
 			}
 			case 35:
 				if (a == null)
 				{
-					GameValues gameValues46 = new GameValues();
-					ProtoReader.NoteObject(gameValues46, b);
-					a = gameValues46;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.BatchesPerLevel = b.ReadInt32();
 				break;
@@ -843,11 +800,10 @@ public sealed partial class lormeVio : TypeModel
 			{
 				if (a == null)
 				{
-					GameValues gameValues47 = new GameValues();
-					ProtoReader.NoteObject(gameValues47, b);
-					a = gameValues47;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
-				GameValues gameValues48 = a;
 				// OverwriteList: the entries read replace the table the constructor prefilled, so
 				// the old dictionary is not taken up. dictionary2 keeps that null, and it is used
 				// below to decide whether the property has to be set again.
@@ -859,7 +815,7 @@ public sealed partial class lormeVio : TypeModel
 				}
 				// Map entries have no packed form. Each entry carries its own header, and the loop
 				// runs while the next header repeats this field number.
-				int fieldNumber12 = b.FieldNumber;
+				int fieldNumber = b.FieldNumber;
 				do
 				{
 					// Each entry is a length-delimited sub-message holding one key/value pair. It
@@ -871,13 +827,13 @@ public sealed partial class lormeVio : TypeModel
 					ProtoReader.EndSubItem(pairToken, b);
 					((ICollection<KeyValuePair<global::Puzzle.Difficulty, Dictionary<global::Avatar.EnhancementCategory, int>>>)dictionary).Add(pair);
 				}
-				while (b.TryReadFieldHeader(fieldNumber12));
+				while (b.TryReadFieldHeader(fieldNumber));
 				// The property is set only when a new dictionary had to be created, which is now
 				// every time.
 				Dictionary<global::Puzzle.Difficulty, Dictionary<global::Avatar.EnhancementCategory, int>> dictionary3 = (((object)dictionary2 == dictionary) ? null : dictionary);
 				if (dictionary3 != null)
 				{
-					gameValues48.EnhancementCosts = dictionary3;
+					a.EnhancementCosts = dictionary3;
 				}
 				break;
 			}
@@ -885,70 +841,66 @@ public sealed partial class lormeVio : TypeModel
 			{
 				if (a == null)
 				{
-					GameValues gameValues49 = new GameValues();
-					ProtoReader.NoteObject(gameValues49, b);
-					a = gameValues49;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
-				GameValues gameValues50 = a;
 				int[] requiredToMaster = null;
-				List<int> list12 = new List<int>();
+				List<int> readValues = new List<int>();
 				if (b.WireType != WireType.String)
 				{
-					int fieldNumber13 = b.FieldNumber;
+					int fieldNumber = b.FieldNumber;
 					do
 					{
-						list12.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					while (b.TryReadFieldHeader(fieldNumber13));
+					while (b.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken tok12 = ProtoReader.StartSubItem(b);
+					SubItemToken packedBlock = ProtoReader.StartSubItem(b);
 					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
-						list12.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					ProtoReader.EndSubItem(tok12, b);
+					ProtoReader.EndSubItem(packedBlock, b);
 				}
-				int[] array33 = requiredToMaster;
-				int num23;
+				int oldLength;
 				if (requiredToMaster == null)
 				{
-					num23 = 0;
+					oldLength = 0;
 				}
 				else
 				{
-					num23 = array33.Length;
+					oldLength = requiredToMaster.Length;
 				}
-				int num24 = num23;
-				int[] array34 = new int[num24 + list12.Count];
-				if (num24 != 0)
+				int[] newArray = new int[oldLength + readValues.Count];
+				if (oldLength != 0)
 				{
-					requiredToMaster.CopyTo(array34, 0);
+					requiredToMaster.CopyTo(newArray, 0);
 				}
-				list12.CopyTo(array34, num24);
-				int[] array35 = array34;
-				if (array34 != null)
+				readValues.CopyTo(newArray, oldLength);
+				if (newArray != null)
 				{
-					gameValues50.requiredToMaster = array35;
+					a.requiredToMaster = newArray;
 				}
 				break;
 			}
 			case 38:
 				if (a == null)
 				{
-					GameValues gameValues51 = new GameValues();
-					ProtoReader.NoteObject(gameValues51, b);
-					a = gameValues51;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.requiredToWizard = b.ReadInt32();
 				break;
 			case 39:
 				if (a == null)
 				{
-					GameValues gameValues52 = new GameValues();
-					ProtoReader.NoteObject(gameValues52, b);
-					a = gameValues52;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				a.SaveSlotsCost = b.ReadInt32();
 				break;
@@ -956,52 +908,48 @@ public sealed partial class lormeVio : TypeModel
 			{
 				if (a == null)
 				{
-					GameValues gameValues53 = new GameValues();
-					ProtoReader.NoteObject(gameValues53, b);
-					a = gameValues53;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
-				GameValues gameValues54 = a;
 				int[] tcBeginPuzzleCostPerDiff = null;
-				List<int> list13 = new List<int>();
+				List<int> readValues = new List<int>();
 				if (b.WireType != WireType.String)
 				{
-					int fieldNumber14 = b.FieldNumber;
+					int fieldNumber = b.FieldNumber;
 					do
 					{
-						list13.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					while (b.TryReadFieldHeader(fieldNumber14));
+					while (b.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
-					SubItemToken tok13 = ProtoReader.StartSubItem(b);
+					SubItemToken packedBlock = ProtoReader.StartSubItem(b);
 					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
-						list13.Add(b.ReadInt32());
+						readValues.Add(b.ReadInt32());
 					}
-					ProtoReader.EndSubItem(tok13, b);
+					ProtoReader.EndSubItem(packedBlock, b);
 				}
-				int[] array36 = tcBeginPuzzleCostPerDiff;
-				int num25;
+				int oldLength;
 				if (tcBeginPuzzleCostPerDiff == null)
 				{
-					num25 = 0;
+					oldLength = 0;
 				}
 				else
 				{
-					num25 = array36.Length;
+					oldLength = tcBeginPuzzleCostPerDiff.Length;
 				}
-				int num26 = num25;
-				int[] array37 = new int[num26 + list13.Count];
-				if (num26 != 0)
+				int[] newArray = new int[oldLength + readValues.Count];
+				if (oldLength != 0)
 				{
-					tcBeginPuzzleCostPerDiff.CopyTo(array37, 0);
+					tcBeginPuzzleCostPerDiff.CopyTo(newArray, 0);
 				}
-				list13.CopyTo(array37, num26);
-				int[] array38 = array37;
-				if (array37 != null)
+				readValues.CopyTo(newArray, oldLength);
+				if (newArray != null)
 				{
-					gameValues54.tcBeginPuzzleCostPerDiff = array38;
+					a.tcBeginPuzzleCostPerDiff = newArray;
 				}
 				break;
 			}
@@ -1011,9 +959,9 @@ public sealed partial class lormeVio : TypeModel
 			default:
 				if (a == null)
 				{
-					GameValues gameValues55 = new GameValues();
-					ProtoReader.NoteObject(gameValues55, b);
-					a = gameValues55;
+					GameValues createdValues = new GameValues();
+					ProtoReader.NoteObject(createdValues, b);
+					a = createdValues;
 				}
 				b.SkipField();
 				break;
@@ -1023,9 +971,9 @@ public sealed partial class lormeVio : TypeModel
 		// never receive null.
 		if (a == null)
 		{
-			GameValues gameValues56 = new GameValues();
-			ProtoReader.NoteObject(gameValues56, b);
-			a = gameValues56;
+			GameValues createdValues = new GameValues();
+			ProtoReader.NoteObject(createdValues, b);
+			a = createdValues;
 		}
 		return a;
 	}
