@@ -10,8 +10,8 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel {
 			// writes, so it is rejected rather than silently cut down.
 			if (obj.GetType() != typeof(Player)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Player), obj.GetType());
 
-			// num, flag, text, array, val13 and num4 are scratch slots reused for every field of
-			// their type. Each value is read from obj once and then tested and written.
+			// num, flag, text, array, nullableFlag and singleValue are scratch slots reused for every
+			// field of their type. Each value is read from obj once and then tested and written.
 			int num;
 			// Zero is skipped, leaving the int default on reading. Values go out as plain varints,
 			// not zigzag. 300 takes two bytes (AC 02), but any negative number, such as -1, takes
@@ -33,20 +33,20 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel {
 			
 			
 			if (obj.History != null) {
-				global::System.Collections.Generic.List<PlayedPuzzleData>.Enumerator enumerator2 = obj.History.GetEnumerator();
+				global::System.Collections.Generic.List<PlayedPuzzleData>.Enumerator historyEnumerator = obj.History.GetEnumerator();
 				try {
-					while (enumerator2.MoveNext()) {
-						PlayedPuzzleData val2 = enumerator2.Current;
+					while (historyEnumerator.MoveNext()) {
+						PlayedPuzzleData historyEntry = historyEnumerator.Current;
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
 						// The element itself is passed to StartSubItem so protobuf-net can notice
 						// an object that contains itself. A null element would reach Write and
 						// fail at obj.GetType(), so History must hold no nulls.
-						global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(val2, dest);
-						Write(val2, dest);
-						global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+						global::ProtoBuf.SubItemToken subItem = global::ProtoBuf.ProtoWriter.StartSubItem(historyEntry, dest);
+						Write(historyEntry, dest);
+						global::ProtoBuf.ProtoWriter.EndSubItem(subItem, dest);
 					}
 				} finally {
-					((global::System.IDisposable)enumerator2).Dispose();
+					historyEnumerator.Dispose();
 				}
 			}
 			
@@ -54,61 +54,58 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel {
 				// Entries come out in the dictionary's enumeration order, which is not sorted, so
 				// two profiles with equal contents can produce different bytes. The enumerator is
 				// a struct, which is why Dispose is called explicitly in finally.
-				global::System.Collections.Generic.Dictionary<string, PlayedPuzzleData>.Enumerator enumerator3 = obj.Saved.GetEnumerator();
+				global::System.Collections.Generic.Dictionary<string, PlayedPuzzleData>.Enumerator savedEnumerator = obj.Saved.GetEnumerator();
 				try {
-					while (enumerator3.MoveNext()) {
-						global::System.Collections.Generic.KeyValuePair<string, PlayedPuzzleData> current5 = enumerator3.Current;
+					while (savedEnumerator.MoveNext()) {
+						global::System.Collections.Generic.KeyValuePair<string, PlayedPuzzleData> savedEntry = savedEnumerator.Current;
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
 						// A dictionary pair is a struct with no identity to track, so null is
 						// passed instead of an instance. The pair's own Write overload fills this
 						// length-prefixed block.
-						global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-						Write(current5, dest);
-						global::ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+						global::ProtoBuf.SubItemToken subItem = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+						Write(savedEntry, dest);
+						global::ProtoBuf.ProtoWriter.EndSubItem(subItem, dest);
 					}
 				} finally {
-					((global::System.IDisposable)enumerator3).Dispose();
+					savedEnumerator.Dispose();
 				}
 			}
 			if (obj.PurchasedDifficulties != null) {
-				bool[] purchasedDifficulties = obj.PurchasedDifficulties;
 				// Every element is written, false ones included, each under its own field-6
 				// header. A reader that appends in order therefore rebuilds the same length and
 				// positions. Only a null array is left out, and it leaves no trace, the same as an
 				// empty one.
-				foreach (bool val3 in purchasedDifficulties) {
+				foreach (bool flagValue in obj.PurchasedDifficulties) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-					global::ProtoBuf.ProtoWriter.WriteBoolean(val3, dest);
+					global::ProtoBuf.ProtoWriter.WriteBoolean(flagValue, dest);
 				}
 			}
 			if (obj.PurchasedBatches != null) {
-				int[] purchasedBatches = obj.PurchasedBatches;
 				// Zeros are kept so positions survive, and each negative element costs ten bytes
 				// plus its header.
-				foreach (int val4 in purchasedBatches) {
+				foreach (int intValue in obj.PurchasedBatches) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-					global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
 				}
 			}
 			if (obj.BooleanProperties != null) {
-				bool[] booleanProperties = obj.BooleanProperties;
-				foreach (bool val5 in booleanProperties) {
+				foreach (bool flagValue in obj.BooleanProperties) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-					global::ProtoBuf.ProtoWriter.WriteBoolean(val5, dest);
+					global::ProtoBuf.ProtoWriter.WriteBoolean(flagValue, dest);
 				}
 			}
 			if (obj.AvatarsForDifficulties != null) {
-				global::System.Collections.Generic.Dictionary<Puzzle.Difficulty, Avatar>.Enumerator enumerator7 = obj.AvatarsForDifficulties.GetEnumerator();
+				global::System.Collections.Generic.Dictionary<Puzzle.Difficulty, Avatar>.Enumerator avatarEnumerator = obj.AvatarsForDifficulties.GetEnumerator();
 				try {
-					while (enumerator7.MoveNext()) {
-						global::System.Collections.Generic.KeyValuePair<Puzzle.Difficulty, Avatar> current11 = enumerator7.Current;
+					while (avatarEnumerator.MoveNext()) {
+						global::System.Collections.Generic.KeyValuePair<Puzzle.Difficulty, Avatar> avatarEntry = avatarEnumerator.Current;
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
-						global::ProtoBuf.SubItemToken token7 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-						Write(current11, dest);
-						global::ProtoBuf.ProtoWriter.EndSubItem(token7, dest);
+						global::ProtoBuf.SubItemToken subItem = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+						Write(avatarEntry, dest);
+						global::ProtoBuf.ProtoWriter.EndSubItem(subItem, dest);
 					}
 				} finally {
-					((global::System.IDisposable)enumerator7).Dispose();
+					avatarEnumerator.Dispose();
 				}
 			}
 			if ((num = obj.SaveSlotIncrement) != 0) {
@@ -200,17 +197,17 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel {
 				global::ProtoBuf.ProtoWriter.WriteString(text, dest);
 			}
 			if (obj.AutoSaved != null) {
-				global::System.Collections.Generic.Dictionary<string, Puzzle>.Enumerator enumerator20 = obj.AutoSaved.GetEnumerator();
+				global::System.Collections.Generic.Dictionary<string, Puzzle>.Enumerator autoSavedEnumerator = obj.AutoSaved.GetEnumerator();
 				try {
-					while (enumerator20.MoveNext()) {
-						global::System.Collections.Generic.KeyValuePair<string, Puzzle> current18 = enumerator20.Current;
+					while (autoSavedEnumerator.MoveNext()) {
+						global::System.Collections.Generic.KeyValuePair<string, Puzzle> autoSavedEntry = autoSavedEnumerator.Current;
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.String, dest);
-						global::ProtoBuf.SubItemToken token14 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-						Write(current18, dest);
-						global::ProtoBuf.ProtoWriter.EndSubItem(token14, dest);
+						global::ProtoBuf.SubItemToken subItem = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+						Write(autoSavedEntry, dest);
+						global::ProtoBuf.ProtoWriter.EndSubItem(subItem, dest);
 					}
 				} finally {
-					((global::System.IDisposable)enumerator20).Dispose();
+					autoSavedEnumerator.Dispose();
 				}
 			}
 			// Like LastOpened, this is always written, even when unset.
@@ -220,15 +217,15 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel {
 			if (obj.GameRunHistory != null) {
 				// Each run time gets its own field-32 header and nested DateTime block, and list
 				// order is kept. A null list writes nothing.
-				global::System.Collections.Generic.List<global::System.DateTime>.Enumerator enumerator21 = obj.GameRunHistory.GetEnumerator();
+				global::System.Collections.Generic.List<global::System.DateTime>.Enumerator runHistoryEnumerator = obj.GameRunHistory.GetEnumerator();
 				try {
-					while (enumerator21.MoveNext()) {
-						global::System.DateTime current19 = enumerator21.Current;
+					while (runHistoryEnumerator.MoveNext()) {
+						global::System.DateTime runTime = runHistoryEnumerator.Current;
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.String, dest);
-						global::ProtoBuf.BclHelpers.WriteDateTime(current19, dest);
+						global::ProtoBuf.BclHelpers.WriteDateTime(runTime, dest);
 					}
 				} finally {
-					((global::System.IDisposable)enumerator21).Dispose();
+					runHistoryEnumerator.Dispose();
 				}
 			}
 			if ((flag = obj.skippedRegistration) != false) {
@@ -255,31 +252,29 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel {
 			// GrandScore and GrandScoreFree write every element, zeros included, so each index
 			// keeps its slot.
 			if (obj.GrandScore != null) {
-				int[] grandScore = obj.GrandScore;
-				foreach (int val6 in grandScore) {
+				foreach (int intValue in obj.GrandScore) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Variant, dest);
-					global::ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
 				}
 			}
 			if (obj.UnlockedBirdAccessoried != null) {
-				bool[] unlockedBirdAccessoried = obj.UnlockedBirdAccessoried;
-				foreach (bool val7 in unlockedBirdAccessoried) {
+				foreach (bool flagValue in obj.UnlockedBirdAccessoried) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Variant, dest);
-					global::ProtoBuf.ProtoWriter.WriteBoolean(val7, dest);
+					global::ProtoBuf.ProtoWriter.WriteBoolean(flagValue, dest);
 				}
 			}
 			if (obj.UnsentJsonScoreCache != null) {
-				global::System.Collections.Generic.Dictionary<int, CachedJson>.Enumerator enumerator24 = obj.UnsentJsonScoreCache.GetEnumerator();
+				global::System.Collections.Generic.Dictionary<int, CachedJson>.Enumerator scoreCacheEnumerator = obj.UnsentJsonScoreCache.GetEnumerator();
 				try {
-					while (enumerator24.MoveNext()) {
-						global::System.Collections.Generic.KeyValuePair<int, CachedJson> current22 = enumerator24.Current;
+					while (scoreCacheEnumerator.MoveNext()) {
+						global::System.Collections.Generic.KeyValuePair<int, CachedJson> cacheEntry = scoreCacheEnumerator.Current;
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(41, global::ProtoBuf.WireType.String, dest);
-						global::ProtoBuf.SubItemToken token16 = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-						Write(current22, dest);
-						global::ProtoBuf.ProtoWriter.EndSubItem(token16, dest);
+						global::ProtoBuf.SubItemToken subItem = global::ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+						Write(cacheEntry, dest);
+						global::ProtoBuf.ProtoWriter.EndSubItem(subItem, dest);
 					}
 				} finally {
-					((global::System.IDisposable)enumerator24).Dispose();
+					scoreCacheEnumerator.Dispose();
 				}
 			}
 			if ((num = obj.LastLightLevelPlayed) != 0) {
@@ -307,24 +302,21 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel {
 				global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
 			}
 			if (obj.currentGameIndex != null) {
-				int[] currentGameIndex = obj.currentGameIndex;
-				foreach (int val8 in currentGameIndex) {
+				foreach (int intValue in obj.currentGameIndex) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(48, global::ProtoBuf.WireType.Variant, dest);
-					global::ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
 				}
 			}
 			if (obj.unlockedDifficulties != null) {
-				bool[] unlockedDifficulties = obj.unlockedDifficulties;
-				foreach (bool val9 in unlockedDifficulties) {
+				foreach (bool flagValue in obj.unlockedDifficulties) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(49, global::ProtoBuf.WireType.Variant, dest);
-					global::ProtoBuf.ProtoWriter.WriteBoolean(val9, dest);
+					global::ProtoBuf.ProtoWriter.WriteBoolean(flagValue, dest);
 				}
 			}
 			if (obj.tutorialScreensShown != null) {
-				bool[] tutorialScreensShown = obj.tutorialScreensShown;
-				foreach (bool val10 in tutorialScreensShown) {
+				foreach (bool flagValue in obj.tutorialScreensShown) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(50, global::ProtoBuf.WireType.Variant, dest);
-					global::ProtoBuf.ProtoWriter.WriteBoolean(val10, dest);
+					global::ProtoBuf.ProtoWriter.WriteBoolean(flagValue, dest);
 				}
 			}
 			if ((flag = obj.isMaleAvatar) != false) {
@@ -332,14 +324,13 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel {
 				global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
 			}
 			if (obj.equipedNoveltyItems != null) {
-				string[] equipedNoveltyItems = obj.equipedNoveltyItems;
-				foreach (string val11 in equipedNoveltyItems) {
+				foreach (string stringValue in obj.equipedNoveltyItems) {
 					// Null entries are skipped instead of written as empty strings, so every later
 					// entry moves down one index when the record is read back. A null in the
 					// middle of equipedNoveltyItems does not keep its position.
-					if (val11 != null) {
+					if (stringValue != null) {
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(52, global::ProtoBuf.WireType.String, dest);
-						global::ProtoBuf.ProtoWriter.WriteString(val11, dest);
+						global::ProtoBuf.ProtoWriter.WriteString(stringValue, dest);
 					}
 				}
 			}
@@ -371,27 +362,26 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel {
 				global::ProtoBuf.ProtoWriter.WriteBytes(array, dest);
 			}
 			if (obj.getCoinsOnce != null) {
-				bool[] getCoinsOnce = obj.getCoinsOnce;
-				foreach (bool val12 in getCoinsOnce) {
+				foreach (bool flagValue in obj.getCoinsOnce) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(59, global::ProtoBuf.WireType.Variant, dest);
-					global::ProtoBuf.ProtoWriter.WriteBoolean(val12, dest);
+					global::ProtoBuf.ProtoWriter.WriteBoolean(flagValue, dest);
 				}
 			}
-			global::System.Nullable<global::System.Boolean> val13;
+			global::System.Nullable<global::System.Boolean> nullableFlag;
 			// A nullable flag is written whenever it has a value, so false is stored and stays
 			// distinct from unset. Only null is left out. GetValueOrDefault cannot fall back to
 			// the default here, because HasValue was just checked.
-			if ((val13 = obj.FreeOffer).HasValue) {
+			if ((nullableFlag = obj.FreeOffer).HasValue) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(60, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteBoolean(val13.GetValueOrDefault(), dest);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(nullableFlag.GetValueOrDefault(), dest);
 			}
-			if ((val13 = obj.boost).HasValue) {
+			if ((nullableFlag = obj.boost).HasValue) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(61, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteBoolean(val13.GetValueOrDefault(), dest);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(nullableFlag.GetValueOrDefault(), dest);
 			}
-			if ((val13 = obj.communityClicked).HasValue) {
+			if ((nullableFlag = obj.communityClicked).HasValue) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(62, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteBoolean(val13.GetValueOrDefault(), dest);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(nullableFlag.GetValueOrDefault(), dest);
 			}
 			// Always written, so an unset activation time still costs a header and a nested block.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(63, global::ProtoBuf.WireType.String, dest);
@@ -401,39 +391,36 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(64, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.ProtoWriter.WriteString(text, dest);
 			}
-			if ((val13 = obj.boughtOffer).HasValue) {
+			if ((nullableFlag = obj.boughtOffer).HasValue) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(65, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteBoolean(val13.GetValueOrDefault(), dest);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(nullableFlag.GetValueOrDefault(), dest);
 			}
-			if ((val13 = obj.tutorialwelcome).HasValue) {
+			if ((nullableFlag = obj.tutorialwelcome).HasValue) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(66, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteBoolean(val13.GetValueOrDefault(), dest);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(nullableFlag.GetValueOrDefault(), dest);
 			}
-			if ((val13 = obj.mainmenuTutorial).HasValue) {
+			if ((nullableFlag = obj.mainmenuTutorial).HasValue) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(67, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteBoolean(val13.GetValueOrDefault(), dest);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(nullableFlag.GetValueOrDefault(), dest);
 			}
 			if (obj.GrandScoreFree != null) {
-				int[] grandScoreFree = obj.GrandScoreFree;
-				foreach (int val14 in grandScoreFree) {
+				foreach (int intValue in obj.GrandScoreFree) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(68, global::ProtoBuf.WireType.Variant, dest);
-					global::ProtoBuf.ProtoWriter.WriteInt32(val14, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
 				}
 			}
 			if (obj.GrandScoreflt != null) {
-				float[] grandScoreflt = obj.GrandScoreflt;
-				foreach (float num2 in grandScoreflt) {
+				foreach (float floatValue in obj.GrandScoreflt) {
 					// With the two-byte header, each element costs six bytes. (69 << 3) | 5 = 557,
 					// which needs two varint bytes, plus four bytes for the float.
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(69, global::ProtoBuf.WireType.Fixed32, dest);
-					global::ProtoBuf.ProtoWriter.WriteSingle(num2, dest);
+					global::ProtoBuf.ProtoWriter.WriteSingle(floatValue, dest);
 				}
 			}
 			if (obj.GrandScoreFreeflt != null) {
-				float[] grandScoreFreeflt = obj.GrandScoreFreeflt;
-				foreach (float num3 in grandScoreFreeflt) {
+				foreach (float floatValue in obj.GrandScoreFreeflt) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(70, global::ProtoBuf.WireType.Fixed32, dest);
-					global::ProtoBuf.ProtoWriter.WriteSingle(num3, dest);
+					global::ProtoBuf.ProtoWriter.WriteSingle(floatValue, dest);
 				}
 			}
 			if ((num = obj.nameChangeCount) != 0) {
@@ -447,15 +434,14 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(73, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 			}
-			if ((val13 = obj.rateYesClicked).HasValue) {
+			if ((nullableFlag = obj.rateYesClicked).HasValue) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(74, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteBoolean(val13.GetValueOrDefault(), dest);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(nullableFlag.GetValueOrDefault(), dest);
 			}
 			if (obj.shownAchievements != null) {
-				bool[] shownAchievements = obj.shownAchievements;
-				foreach (bool val15 in shownAchievements) {
+				foreach (bool flagValue in obj.shownAchievements) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(75, global::ProtoBuf.WireType.Variant, dest);
-					global::ProtoBuf.ProtoWriter.WriteBoolean(val15, dest);
+					global::ProtoBuf.ProtoWriter.WriteBoolean(flagValue, dest);
 				}
 			}
 			if ((num = obj.achievementsReadyForCollect) != 0) {
@@ -474,22 +460,21 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(79, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.ProtoWriter.WriteString(text, dest);
 			}
-			if ((val13 = obj.noInterstitialBought).HasValue) {
+			if ((nullableFlag = obj.noInterstitialBought).HasValue) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(80, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteBoolean(val13.GetValueOrDefault(), dest);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(nullableFlag.GetValueOrDefault(), dest);
 			}
-			if ((val13 = obj.wasGameModePopupShown).HasValue) {
+			if ((nullableFlag = obj.wasGameModePopupShown).HasValue) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(81, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteBoolean(val13.GetValueOrDefault(), dest);
+				global::ProtoBuf.ProtoWriter.WriteBoolean(nullableFlag.GetValueOrDefault(), dest);
 			}
 			if (obj.costumeColour != null) {
-				string[] costumeColour = obj.costumeColour;
-				foreach (string val16 in costumeColour) {
+				foreach (string stringValue in obj.costumeColour) {
 					// As with equipedNoveltyItems, a null colour is dropped and the entries after
 					// it shift down one position on reading.
-					if (val16 != null) {
+					if (stringValue != null) {
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(82, global::ProtoBuf.WireType.String, dest);
-						global::ProtoBuf.ProtoWriter.WriteString(val16, dest);
+						global::ProtoBuf.ProtoWriter.WriteString(stringValue, dest);
 					}
 				}
 			}
@@ -497,20 +482,19 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(83, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.ProtoWriter.WriteString(text, dest);
 			}
-			global::System.Single num4;
+			global::System.Single singleValue;
 			// Only 0f is skipped. -0f compares equal to 0f and is dropped as well, while NaN never
 			// equals 0f and is always written. Fixed32 always takes four bytes, whatever the
 			// value.
-			if ((num4 = obj.lightScore) != 0f) {
+			if ((singleValue = obj.lightScore) != 0f) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(84, global::ProtoBuf.WireType.Fixed32, dest);
-				global::ProtoBuf.ProtoWriter.WriteSingle(num4, dest);
+				global::ProtoBuf.ProtoWriter.WriteSingle(singleValue, dest);
 			}
 			if (obj.firebaseTokens != null) {
-				string[] firebaseTokens = obj.firebaseTokens;
-				foreach (string val17 in firebaseTokens) {
-					if (val17 != null) {
+				foreach (string stringValue in obj.firebaseTokens) {
+					if (stringValue != null) {
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(85, global::ProtoBuf.WireType.String, dest);
-						global::ProtoBuf.ProtoWriter.WriteString(val17, dest);
+						global::ProtoBuf.ProtoWriter.WriteString(stringValue, dest);
 					}
 				}
 			}
