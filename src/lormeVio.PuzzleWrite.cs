@@ -208,47 +208,45 @@ public sealed partial class lormeVio : TypeModel
 			ProtoWriter.WriteUInt16(difficultyRating, dest);
 		}
 		Puzzle.Difficulty difficultyGrade = value.DifficultyGrade;
-		if (difficultyGrade != 0)
+		if (difficultyGrade != Puzzle.Difficulty.Mortal)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-			Puzzle.Difficulty difficulty = difficultyGrade;
 			// These wire numbers 0 to 5 are fixed in the same way as the flag mapping above.
-			if (difficulty == Puzzle.Difficulty.Mortal)
+			if (difficultyGrade == Puzzle.Difficulty.Mortal)
 			{
 				ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (difficulty == Puzzle.Difficulty.Hero)
+			else if (difficultyGrade == Puzzle.Difficulty.Hero)
 			{
 				ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (difficulty == Puzzle.Difficulty.DemiGod)
+			else if (difficultyGrade == Puzzle.Difficulty.DemiGod)
 			{
 				ProtoWriter.WriteInt32(2, dest);
 			}
-			else if (difficulty == Puzzle.Difficulty.Olympian)
+			else if (difficultyGrade == Puzzle.Difficulty.Olympian)
 			{
 				ProtoWriter.WriteInt32(3, dest);
 			}
-			else if (difficulty == Puzzle.Difficulty.Titan)
+			else if (difficultyGrade == Puzzle.Difficulty.Titan)
 			{
 				ProtoWriter.WriteInt32(4, dest);
 			}
-			else if (difficulty == Puzzle.Difficulty.NumOf)
+			else if (difficultyGrade == Puzzle.Difficulty.NumOf)
 			{
 				ProtoWriter.WriteInt32(5, dest);
 			}
 			else
 			{
-				ProtoWriter.ThrowEnumException(dest, difficulty);
+				ProtoWriter.ThrowEnumException(dest, difficultyGrade);
 			}
 		}
 		PuzzleCell[] cells = value.Cells;
 		if (cells != null)
 		{
-			PuzzleCell[] array = cells;
 			// Each cell is a separate length-prefixed field 8 entry. Null entries are skipped, so
 			// [a, null, b] reads back as two cells and later positions shift.
-			foreach (PuzzleCell puzzleCell in array)
+			foreach (PuzzleCell puzzleCell in cells)
 			{
 				if (puzzleCell != null)
 				{
@@ -292,46 +290,43 @@ public sealed partial class lormeVio : TypeModel
 			ProtoWriter.WriteInt32(savedColourIndex, dest);
 		}
 		Puzzle.GameMode mode = value.Mode;
-		if (mode != 0)
+		if (mode != Puzzle.GameMode.Sprint)
 		{
 			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-			Puzzle.GameMode gameMode = mode;
-			if (gameMode == Puzzle.GameMode.Sprint)
+			if (mode == Puzzle.GameMode.Sprint)
 			{
 				ProtoWriter.WriteInt32(0, dest);
 			}
-			else if (gameMode == Puzzle.GameMode.Marathon)
+			else if (mode == Puzzle.GameMode.Marathon)
 			{
 				ProtoWriter.WriteInt32(1, dest);
 			}
 			else
 			{
-				ProtoWriter.ThrowEnumException(dest, gameMode);
+				ProtoWriter.ThrowEnumException(dest, mode);
 			}
 		}
 		float[] submitTime = value.SubmitTime;
 		if (submitTime != null)
 		{
-			float[] array2 = submitTime;
 			// This is an unpacked repeated field with one header per element. An empty array
 			// writes nothing, the same as null. Zero elements are still written, so the count is
 			// kept.
-			foreach (float value2 in array2)
+			foreach (float submitted in submitTime)
 			{
 				ProtoWriter.WriteFieldHeader(15, WireType.Fixed32, dest);
-				ProtoWriter.WriteSingle(value2, dest);
+				ProtoWriter.WriteSingle(submitted, dest);
 			}
 		}
 		int[] submitCorrect = value.SubmitCorrect;
 		if (submitCorrect != null)
 		{
-			int[] array3 = submitCorrect;
 			// Same layout as field 15. Element order is the only thing that pairs these entries
 			// with the submit times.
-			foreach (int value3 in array3)
+			foreach (int correct in submitCorrect)
 			{
 				ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(value3, dest);
+				ProtoWriter.WriteInt32(correct, dest);
 			}
 		}
 		float timeBonus = value.TimeBonus;
