@@ -16,9 +16,9 @@ public sealed partial class lormeVio : TypeModel {
 						value = new Puzzle();
 						ProtoReader.NoteObject(value, source);
 					}
-					string tmp = source.ReadString();
+					string puzzleId = source.ReadString();
 					// A null string leaves the existing PuzzleId unchanged.
-					if (tmp != null) value.PuzzleId = tmp;
+					if (puzzleId != null) value.PuzzleId = puzzleId;
 					break;
 				case 2:
 					if (value == null) {
@@ -61,23 +61,23 @@ public sealed partial class lormeVio : TypeModel {
 						value = new Puzzle();
 						ProtoReader.NoteObject(value, source);
 					}
-					Puzzle.Difficulty tmp6;
-					int raw6 = source.ReadInt32();
-					switch (raw6) {
-						case 0: tmp6 = Puzzle.Difficulty.Mortal; break;
-						case 1: tmp6 = Puzzle.Difficulty.Hero; break;
-						case 2: tmp6 = Puzzle.Difficulty.DemiGod; break;
-						case 3: tmp6 = Puzzle.Difficulty.Olympian; break;
-						case 4: tmp6 = Puzzle.Difficulty.Titan; break;
-						case 5: tmp6 = Puzzle.Difficulty.NumOf; break;
+					Puzzle.Difficulty grade;
+					int rawGrade = source.ReadInt32();
+					switch (rawGrade) {
+						case 0: grade = Puzzle.Difficulty.Mortal; break;
+						case 1: grade = Puzzle.Difficulty.Hero; break;
+						case 2: grade = Puzzle.Difficulty.DemiGod; break;
+						case 3: grade = Puzzle.Difficulty.Olympian; break;
+						case 4: grade = Puzzle.Difficulty.Titan; break;
+						case 5: grade = Puzzle.Difficulty.NumOf; break;
 						// Values outside 0 to 5 throw. The assignment after the throw only
 						// satisfies definite assignment.
 						default:
-							source.ThrowEnumException(typeof (Puzzle.Difficulty), raw6);
-							tmp6 = default(Puzzle.Difficulty);
+							source.ThrowEnumException(typeof (Puzzle.Difficulty), rawGrade);
+							grade = default(Puzzle.Difficulty);
 							break;
 					}
-					value.DifficultyGrade = tmp6;
+					value.DifficultyGrade = grade;
 					break;
 				case 8:
 					if (value == null) {
@@ -87,20 +87,19 @@ public sealed partial class lormeVio : TypeModel {
 					// Each cell arrives as its own repeated sub-message. The cells read are
 					// appended to any array already present rather than replacing it: 3 existing
 					// cells plus 2 read gives 5, in stream order.
-					PuzzleCell[] value6 = value.Cells;
-					var list6 = new List<PuzzleCell>();
+					PuzzleCell[] oldCells = value.Cells;
+					var readCells = new List<PuzzleCell>();
 					do {
-						SubItemToken token6 = ProtoReader.StartSubItem(source);
-						PuzzleCell item6 = Read((PuzzleCell)null, source);
-						ProtoReader.EndSubItem(token6, source);
-						list6.Add(item6);
+						SubItemToken cellToken = ProtoReader.StartSubItem(source);
+						PuzzleCell readCell = Read((PuzzleCell)null, source);
+						ProtoReader.EndSubItem(cellToken, source);
+						readCells.Add(readCell);
 					} while (source.TryReadFieldHeader(fieldNumber));
-					int count6 = value6 == null ? 0 : value6.Length;
-					PuzzleCell[] merged6 = new PuzzleCell[count6 + list6.Count];
-					if (count6 != 0) value6.CopyTo(merged6, 0);
-					list6.CopyTo(merged6, count6);
-					value6 = merged6;
-					if (value6 != null) value.Cells = value6;
+					int oldCellCount = oldCells == null ? 0 : oldCells.Length;
+					PuzzleCell[] mergedCells = new PuzzleCell[oldCellCount + readCells.Count];
+					if (oldCellCount != 0) oldCells.CopyTo(mergedCells, 0);
+					readCells.CopyTo(mergedCells, oldCellCount);
+					if (mergedCells != null) value.Cells = mergedCells;
 					break;
 				case 9:
 					if (value == null) {
@@ -144,67 +143,65 @@ public sealed partial class lormeVio : TypeModel {
 						value = new Puzzle();
 						ProtoReader.NoteObject(value, source);
 					}
-					Puzzle.GameMode tmp29;
-					int raw29 = source.ReadInt32();
-					switch (raw29) {
-						case 0: tmp29 = Puzzle.GameMode.Sprint; break;
-						case 1: tmp29 = Puzzle.GameMode.Marathon; break;
+					Puzzle.GameMode mode;
+					int rawMode = source.ReadInt32();
+					switch (rawMode) {
+						case 0: mode = Puzzle.GameMode.Sprint; break;
+						case 1: mode = Puzzle.GameMode.Marathon; break;
 						default:
-							source.ThrowEnumException(typeof (Puzzle.GameMode), raw29);
-							tmp29 = default(Puzzle.GameMode);
+							source.ThrowEnumException(typeof (Puzzle.GameMode), rawMode);
+							mode = default(Puzzle.GameMode);
 							break;
 					}
-					value.Mode = tmp29;
+					value.Mode = mode;
 					break;
 				case 15:
 					if (value == null) {
 						value = new Puzzle();
 						ProtoReader.NoteObject(value, source);
 					}
-					float[] value31 = value.SubmitTime;
-					var tmp31 = new List<float>();
+					float[] oldTimes = value.SubmitTime;
+					var readTimes = new List<float>();
 					// Both encodings are accepted: packed, as a length-prefixed block of fixed
 					// 32-bit floats, or one field header per value. Either way the values are
 					// appended to the existing array.
 					if (source.WireType == WireType.String) {
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						while (ProtoReader.HasSubValue(WireType.Fixed32, source)) tmp31.Add(source.ReadSingle());
+						while (ProtoReader.HasSubValue(WireType.Fixed32, source)) readTimes.Add(source.ReadSingle());
 						ProtoReader.EndSubItem(token, source);
 					} else {
 						do
-							tmp31.Add(source.ReadSingle());
+							readTimes.Add(source.ReadSingle());
 						while (source.TryReadFieldHeader(fieldNumber));
 					}
-					int count31 = value31 == null ? 0 : value31.Length;
-					float[] merged31 = new float[count31 + tmp31.Count];
-					if (count31 != 0) value31.CopyTo(merged31, 0);
-					tmp31.CopyTo(merged31, count31);
-					value31 = merged31;
-					if (value31 != null) value.SubmitTime = value31;
+					int oldTimeCount = oldTimes == null ? 0 : oldTimes.Length;
+					float[] mergedTimes = new float[oldTimeCount + readTimes.Count];
+					if (oldTimeCount != 0) oldTimes.CopyTo(mergedTimes, 0);
+					readTimes.CopyTo(mergedTimes, oldTimeCount);
+					if (mergedTimes != null) value.SubmitTime = mergedTimes;
 					break;
 				case 16:
 					if (value == null) {
 						value = new Puzzle();
 						ProtoReader.NoteObject(value, source);
 					}
-					int[] value32 = value.SubmitCorrect;
-					var tmp32 = new List<int>();
+					int[] oldCorrect = value.SubmitCorrect;
+					var readCorrect = new List<int>();
 					// Same handling as SubmitTime, except the packed block holds varint ints.
 					if (source.WireType == WireType.String) {
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						while (ProtoReader.HasSubValue(WireType.Variant, source)) tmp32.Add(source.ReadInt32());
+						while (ProtoReader.HasSubValue(WireType.Variant, source)) readCorrect.Add(source.ReadInt32());
 						ProtoReader.EndSubItem(token, source);
 					} else {
 						do
-							tmp32.Add(source.ReadInt32());
+							readCorrect.Add(source.ReadInt32());
 						while (source.TryReadFieldHeader(fieldNumber));
 					}
-					int count32 = value32 == null ? 0 : value32.Length;
-					int[] merged32 = new int[count32 + tmp32.Count];
-					if (count32 != 0) value32.CopyTo(merged32, 0);
-					tmp32.CopyTo(merged32, count32);
-					value32 = merged32;
-					if (value32 != null) value.SubmitCorrect = value32;
+					int oldCorrectCount = oldCorrect == null ? 0 : oldCorrect.Length;
+					int[] mergedCorrect = new int[oldCorrectCount + readCorrect.Count];
+					if (oldCorrectCount != 0) oldCorrect.CopyTo(mergedCorrect, 0);
+					readCorrect.CopyTo(mergedCorrect, oldCorrectCount);
+					if (mergedCorrect != null) value.SubmitCorrect = mergedCorrect;
 					break;
 				case 17:
 					if (value == null) {
@@ -302,8 +299,8 @@ public sealed partial class lormeVio : TypeModel {
 						value = new Puzzle();
 						ProtoReader.NoteObject(value, source);
 					}
-					string tmp57 = source.ReadString();
-					if (tmp57 != null) value.csvRepresentation = tmp57;
+					string csvRepresentation = source.ReadString();
+					if (csvRepresentation != null) value.csvRepresentation = csvRepresentation;
 					break;
 				case 31:
 					if (value == null) {
@@ -317,24 +314,24 @@ public sealed partial class lormeVio : TypeModel {
 						value = new Puzzle();
 						ProtoReader.NoteObject(value, source);
 					}
-					string tmp59 = source.ReadString();
-					if (tmp59 != null) value.teamId = tmp59;
+					string teamId = source.ReadString();
+					if (teamId != null) value.teamId = teamId;
 					break;
 				case 33:
 					if (value == null) {
 						value = new Puzzle();
 						ProtoReader.NoteObject(value, source);
 					}
-					string tmp60 = source.ReadString();
-					if (tmp60 != null) value.competitionId = tmp60;
+					string competitionId = source.ReadString();
+					if (competitionId != null) value.competitionId = competitionId;
 					break;
 				case 34:
 					if (value == null) {
 						value = new Puzzle();
 						ProtoReader.NoteObject(value, source);
 					}
-					string tmp61 = source.ReadString();
-					if (tmp61 != null) value.order = tmp61;
+					string order = source.ReadString();
+					if (order != null) value.order = order;
 					break;
 				case 35:
 					if (value == null) {
@@ -470,26 +467,26 @@ public sealed partial class lormeVio : TypeModel {
 	/// the shared fields 4 to 6 arrive. These numbers must stay in step with Read(PuzzleCell).
 	/// </summary>
 	private static void Write(PuzzleCell value, ProtoWriter dest) {
-		PairClueCell tmp0 = value as PairClueCell;
+		PairClueCell pair = value as PairClueCell;
 		if (value is PairClueCell) {
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			SubItemToken token0 = ProtoWriter.StartSubItem(null, dest);
-			Write(tmp0, dest);
-			ProtoWriter.EndSubItem(token0, dest);
+			SubItemToken subItem = ProtoWriter.StartSubItem(null, dest);
+			Write(pair, dest);
+			ProtoWriter.EndSubItem(subItem, dest);
 		} else {
-			SquareClueCell tmp1 = value as SquareClueCell;
+			SquareClueCell square = value as SquareClueCell;
 			if (value is SquareClueCell) {
 				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-				SubItemToken token1 = ProtoWriter.StartSubItem(null, dest);
-				Write(tmp1, dest);
-				ProtoWriter.EndSubItem(token1, dest);
+				SubItemToken subItem = ProtoWriter.StartSubItem(null, dest);
+				Write(square, dest);
+				ProtoWriter.EndSubItem(subItem, dest);
 			} else {
-				MysteryNumberCell tmp2 = value as MysteryNumberCell;
+				MysteryNumberCell mystery = value as MysteryNumberCell;
 				if (value is MysteryNumberCell) {
 					ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-					SubItemToken token2 = ProtoWriter.StartSubItem(null, dest);
-					Write(tmp2, dest);
-					ProtoWriter.EndSubItem(token2, dest);
+					SubItemToken subItem = ProtoWriter.StartSubItem(null, dest);
+					Write(mystery, dest);
+					ProtoWriter.EndSubItem(subItem, dest);
 				} else {
 					// A plain PuzzleCell writes no subtype field. Any subtype not listed above
 					// throws.
@@ -500,20 +497,20 @@ public sealed partial class lormeVio : TypeModel {
 		}
 		// Zero values are omitted. A cell at row 0 and column 0 therefore carries no position
 		// fields, and the reader keeps its defaults of 0.
-		var tmp3 = value.GridRow;
-		if (tmp3 != default(int)) {
+		var gridRow = value.GridRow;
+		if (gridRow != default(int)) {
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(tmp3, dest);
+			ProtoWriter.WriteInt32(gridRow, dest);
 		}
-		var tmp4 = value.GridColumn;
-		if (tmp4 != default(int)) {
+		var gridColumn = value.GridColumn;
+		if (gridColumn != default(int)) {
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(tmp4, dest);
+			ProtoWriter.WriteInt32(gridColumn, dest);
 		}
-		var tmp5 = value.ColorIndex;
-		if (tmp5 != default(int)) {
+		var colorIndex = value.ColorIndex;
+		if (colorIndex != default(int)) {
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(tmp5, dest);
+			ProtoWriter.WriteInt32(colorIndex, dest);
 		}
 	}
 
@@ -531,39 +528,39 @@ public sealed partial class lormeVio : TypeModel {
 					// PairClueCell, and Merge carries over the shared fields read so far. When
 					// value is null, the cast gives null and the nested Read creates the object.
 					if ((value != null) && !(value is PairClueCell)) {
-						PairClueCell created0 = new PairClueCell();
-						ProtoReader.NoteObject(created0, source);
-						value = (PuzzleCell)ProtoReader.Merge(source, value, created0);
+						PairClueCell createdPair = new PairClueCell();
+						ProtoReader.NoteObject(createdPair, source);
+						value = (PuzzleCell)ProtoReader.Merge(source, value, createdPair);
 					}
-					PairClueCell obj0 = (PairClueCell)value;
-					SubItemToken token0 = ProtoReader.StartSubItem(source);
-					PairClueCell tmp0 = Read(obj0, source);
-					ProtoReader.EndSubItem(token0, source);
-					value = tmp0;
+					PairClueCell pair = (PairClueCell)value;
+					SubItemToken pairToken = ProtoReader.StartSubItem(source);
+					PairClueCell readPair = Read(pair, source);
+					ProtoReader.EndSubItem(pairToken, source);
+					value = readPair;
 					break;
 				case 2:
 					if ((value != null) && !(value is SquareClueCell)) {
-						SquareClueCell created1 = new SquareClueCell();
-						ProtoReader.NoteObject(created1, source);
-						value = (PuzzleCell)ProtoReader.Merge(source, value, created1);
+						SquareClueCell createdSquare = new SquareClueCell();
+						ProtoReader.NoteObject(createdSquare, source);
+						value = (PuzzleCell)ProtoReader.Merge(source, value, createdSquare);
 					}
-					SquareClueCell obj1 = (SquareClueCell)value;
-					SubItemToken token1 = ProtoReader.StartSubItem(source);
-					SquareClueCell tmp1 = Read(obj1, source);
-					ProtoReader.EndSubItem(token1, source);
-					value = tmp1;
+					SquareClueCell square = (SquareClueCell)value;
+					SubItemToken squareToken = ProtoReader.StartSubItem(source);
+					SquareClueCell readSquare = Read(square, source);
+					ProtoReader.EndSubItem(squareToken, source);
+					value = readSquare;
 					break;
 				case 3:
 					if ((value != null) && !(value is MysteryNumberCell)) {
-						MysteryNumberCell created2 = new MysteryNumberCell();
-						ProtoReader.NoteObject(created2, source);
-						value = (PuzzleCell)ProtoReader.Merge(source, value, created2);
+						MysteryNumberCell createdMystery = new MysteryNumberCell();
+						ProtoReader.NoteObject(createdMystery, source);
+						value = (PuzzleCell)ProtoReader.Merge(source, value, createdMystery);
 					}
-					MysteryNumberCell obj2 = (MysteryNumberCell)value;
-					SubItemToken token2 = ProtoReader.StartSubItem(source);
-					MysteryNumberCell tmp2 = Read(obj2, source);
-					ProtoReader.EndSubItem(token2, source);
-					value = tmp2;
+					MysteryNumberCell mystery = (MysteryNumberCell)value;
+					SubItemToken mysteryToken = ProtoReader.StartSubItem(source);
+					MysteryNumberCell readMystery = Read(mystery, source);
+					ProtoReader.EndSubItem(mysteryToken, source);
+					value = readMystery;
 					break;
 				case 4:
 					if (value == null) {
@@ -610,57 +607,57 @@ public sealed partial class lormeVio : TypeModel {
 	/// </summary>
 	private static void Write(PairClueCell value, ProtoWriter dest) {
 		if (value.GetType() != typeof (PairClueCell)) TypeModel.ThrowUnexpectedSubtype(typeof (PairClueCell), value.GetType());
-		var tmp0 = value.AdditionClue;
-		if (tmp0 != default(int)) {
+		var additionClue = value.AdditionClue;
+		if (additionClue != default(int)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(tmp0, dest);
+			ProtoWriter.WriteInt32(additionClue, dest);
 		}
-		var tmp1 = value.MultiplicationClue;
-		if (tmp1 != default(int)) {
+		var multiplicationClue = value.MultiplicationClue;
+		if (multiplicationClue != default(int)) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(tmp1, dest);
+			ProtoWriter.WriteInt32(multiplicationClue, dest);
 		}
-		var tmp2 = value.Orientation;
+		var orientation = value.Orientation;
 		// The default orientation value is never written, so an absent field reads back as that
 		// default.
-		if (tmp2 != default(PairClueCell.CellOrientation)) {
+		if (orientation != default(PairClueCell.CellOrientation)) {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			switch (tmp2) {
+			switch (orientation) {
 				case PairClueCell.CellOrientation.Horizontal: ProtoWriter.WriteInt32(0, dest); break;
 				case PairClueCell.CellOrientation.Vertical: ProtoWriter.WriteInt32(1, dest); break;
-				default: ProtoWriter.ThrowEnumException(dest, tmp2); break;
+				default: ProtoWriter.ThrowEnumException(dest, orientation); break;
 			}
 		}
 		// False flags are omitted, and the reader sees them as false.
-		var tmp3 = value.AdditionWasProvided;
-		if (tmp3 != default(bool)) {
+		var additionWasProvided = value.AdditionWasProvided;
+		if (additionWasProvided != default(bool)) {
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(tmp3, dest);
+			ProtoWriter.WriteBoolean(additionWasProvided, dest);
 		}
-		var tmp4 = value.MultiplicationWasProvided;
-		if (tmp4 != default(bool)) {
+		var multiplicationWasProvided = value.MultiplicationWasProvided;
+		if (multiplicationWasProvided != default(bool)) {
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(tmp4, dest);
+			ProtoWriter.WriteBoolean(multiplicationWasProvided, dest);
 		}
-		var tmp5 = value.MysteryCellA;
-		if (tmp5 != default(int)) {
+		var mysteryCellA = value.MysteryCellA;
+		if (mysteryCellA != default(int)) {
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(tmp5, dest);
+			ProtoWriter.WriteInt32(mysteryCellA, dest);
 		}
-		var tmp6 = value.MysteryCellB;
-		if (tmp6 != default(int)) {
+		var mysteryCellB = value.MysteryCellB;
+		if (mysteryCellB != default(int)) {
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(tmp6, dest);
+			ProtoWriter.WriteInt32(mysteryCellB, dest);
 		}
-		var tmp7 = value.AddHintUsed;
-		if (tmp7 != default(bool)) {
+		var addHintUsed = value.AddHintUsed;
+		if (addHintUsed != default(bool)) {
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(tmp7, dest);
+			ProtoWriter.WriteBoolean(addHintUsed, dest);
 		}
-		var tmp8 = value.MultHintUsed;
-		if (tmp8 != default(bool)) {
+		var multHintUsed = value.MultHintUsed;
+		if (multHintUsed != default(bool)) {
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-			ProtoWriter.WriteBoolean(tmp8, dest);
+			ProtoWriter.WriteBoolean(multHintUsed, dest);
 		}
 	}
 }
