@@ -82,9 +82,9 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				foreach(System.Collections.Generic.KeyValuePair<Avatar.EnhancementCategory,short> item in val)
 				{
 					ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-					var tok1 = ProtoWriter.StartSubItem(null, dest);
+					var subItem = ProtoWriter.StartSubItem(null, dest);
 					Write(item, dest);
-					ProtoWriter.EndSubItem(tok1, dest);
+					ProtoWriter.EndSubItem(subItem, dest);
 				}
 			}
 		}
@@ -113,10 +113,9 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				ProtoReader.NoteObject(a, source);
 			}
 			{ // OwnerFacebookId
-				var tmp = a;
 				 string val = source.ReadString();
 				if (val != null)
-					tmp.OwnerFacebookId = val;
+					a.OwnerFacebookId = val;
 			}
 			break;
 		case 2:
@@ -125,10 +124,9 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				ProtoReader.NoteObject(a, source);
 			}
 			{ // AvatarName
-				var tmp = a;
 				 string val = source.ReadString();
 				if (val != null)
-					tmp.AvatarName = val;
+					a.AvatarName = val;
 			}
 			break;
 		case 3:
@@ -157,8 +155,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				ProtoReader.NoteObject(a, source);
 			}
 			{ // CharacteristicVisualIndex
-				var tmp = a;
-				System.Collections.Generic.Dictionary<Avatar.EnhancementCategory,short> oldVal = tmp.CharacteristicVisualIndex, newVal = oldVal;
+				System.Collections.Generic.Dictionary<Avatar.EnhancementCategory,short> oldVal = a.CharacteristicVisualIndex, newVal = oldVal;
 				// An existing dictionary is reused and added to; a new one is made only when the
 				// property was null.
 				if (newVal == null) newVal = new System.Collections.Generic.Dictionary<Avatar.EnhancementCategory,short>();
@@ -166,17 +163,17 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				// Entries go in through Dictionary.Add, so a key repeated in the input throws
 				// instead of overwriting the earlier value.
 				do {
-					System.Collections.Generic.KeyValuePair<Avatar.EnhancementCategory,short> keyValuePair1 = new System.Collections.Generic.KeyValuePair<Avatar.EnhancementCategory,short>();
-					var tok2 = ProtoReader.StartSubItem(source);
-					keyValuePair1 = Read(keyValuePair1,(ProtoReader)source);
-					ProtoReader.EndSubItem(tok2, source);
-					((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<Avatar.EnhancementCategory,short>>)newVal).Add(keyValuePair1);
+					System.Collections.Generic.KeyValuePair<Avatar.EnhancementCategory,short> categoryEntry = new System.Collections.Generic.KeyValuePair<Avatar.EnhancementCategory,short>();
+					var subItem = ProtoReader.StartSubItem(source);
+					categoryEntry = Read(categoryEntry, source);
+					ProtoReader.EndSubItem(subItem, source);
+					((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<Avatar.EnhancementCategory,short>>)newVal).Add(categoryEntry);
 				} while (source.TryReadFieldHeader(field));
 				// The setter runs only when a new dictionary was built; when the object already
 				// held one, entries were added to it in place and reassigning is not needed.
 				System.Collections.Generic.Dictionary<Avatar.EnhancementCategory,short> finalVal = newVal == oldVal ? null : newVal;
 				if (finalVal != null)
-					tmp.CharacteristicVisualIndex = finalVal;
+					a.CharacteristicVisualIndex = finalVal;
 			}
 			break;
 		case 6:
@@ -494,10 +491,9 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				ProtoReader.NoteObject(a, source);
 			}
 			{ // PuzzleId
-				var tmp = a;
 				 string val = source.ReadString();
 				if (val != null)
-					tmp.PuzzleId = val;
+					a.PuzzleId = val;
 			}
 			break;
 		case 2:
@@ -567,10 +563,9 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				ProtoReader.NoteObject(a, source);
 			}
 			{ // SaveName
-				var tmp = a;
 				 string val = source.ReadString();
 				if (val != null)
-					tmp.SaveName = val;
+					a.SaveName = val;
 			}
 			break;
 		case 7:
@@ -695,19 +690,18 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				ProtoReader.NoteObject(a, source);
 			}
 			{ // hintsBreakdown
-				var tmp = a;
 				// The array is rebuilt on every hit of field 15, so values split across several
 				// non-adjacent runs accumulate in order.
-				int[] oldVal = tmp.hintsBreakdown, newVal;
+				int[] oldVal = a.hintsBreakdown, newVal;
 				 int[] val;
 				List<int> list = new List<int>();
 				// Both the packed form (one length-delimited block) and the one-header-per-value
 				// form are accepted, although Write emits only the latter.
 				if (source.WireType == WireType.String) {
-					var tok3 = ProtoReader.StartSubItem(source);
+					var subItem = ProtoReader.StartSubItem(source);
 					while(ProtoReader.HasSubValue(WireType.Variant, source))
 						list.Add(source.ReadInt32());
-					ProtoReader.EndSubItem(tok3, source);
+					ProtoReader.EndSubItem(subItem, source);
 				} else {
 					int field = source.FieldNumber;
 					do {
@@ -724,7 +718,7 @@ public sealed partial class lormeVio : global::ProtoBuf.Meta.TypeModel
 				list.CopyTo(val, oldLen);
 				
 				if (val != null)
-					tmp.hintsBreakdown = val;
+					a.hintsBreakdown = val;
 			}
 			break;
 		case 16:
