@@ -31,7 +31,6 @@ public sealed partial class lormeVio : ProtoBuf.Meta.TypeModel
                     break;
                 case 3:
                     if (obj == null) { obj = new PairClueCell(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    PairClueCell orientedCell = obj;
                     int orientationValue = reader.ReadInt32();
                     switch (orientationValue)
                     {
@@ -41,7 +40,7 @@ public sealed partial class lormeVio : ProtoBuf.Meta.TypeModel
                         // Orientation is not assigned.
                         default: reader.ThrowEnumException(typeof(PairClueCell.CellOrientation), orientationValue); break;
                     }
-                    orientedCell.Orientation = orientation;
+                    obj.Orientation = orientation;
                     break;
                 case 4:
                     if (obj == null) { obj = new PairClueCell(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -211,8 +210,7 @@ public sealed partial class lormeVio : ProtoBuf.Meta.TypeModel
                     break;
                 case 6:
                     if (obj == null) { obj = new MysteryNumberCell(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    MysteryNumberCell triedCell = obj;
-                    var valuesTried = triedCell.ValuesTried;
+                    var valuesTried = obj.ValuesTried;
                     var originalValuesTried = valuesTried;
                     if (valuesTried == null) valuesTried = new List<int>();
                     // Field 6 may arrive in two forms, and both are accepted. In the unpacked form
@@ -224,13 +222,12 @@ public sealed partial class lormeVio : ProtoBuf.Meta.TypeModel
                     if (reader.WireType != ProtoBuf.WireType.String) { int fieldNumber = reader.FieldNumber; do { valuesTried.Add(reader.ReadInt32()); } while (reader.TryReadFieldHeader(fieldNumber)); } else { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader); while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) { valuesTried.Add(reader.ReadInt32()); } ProtoBuf.ProtoReader.EndSubItem(token, reader); }
                     // The property is assigned only when a new list had to be created. An existing
                     // list was filled in place.
-                    if (!object.ReferenceEquals(originalValuesTried, valuesTried)) triedCell.ValuesTried = valuesTried;
+                    if (!object.ReferenceEquals(originalValuesTried, valuesTried)) obj.ValuesTried = valuesTried;
                     break;
                 case 7:
                     if (obj == null) { obj = new MysteryNumberCell(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    MysteryNumberCell noteCell = obj;
                     string note = reader.ReadString();
-                    if (note != null) noteCell.ValueNote = note;
+                    if (note != null) obj.ValueNote = note;
                     break;
                 case 8:
                     if (obj == null) { obj = new MysteryNumberCell(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -238,14 +235,13 @@ public sealed partial class lormeVio : ProtoBuf.Meta.TypeModel
                     break;
                 case 9:
                     if (obj == null) { obj = new MysteryNumberCell(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    MysteryNumberCell allTriedCell = obj;
-                    var allValuesTried = allTriedCell.allValuesTried;
+                    var allValuesTried = obj.allValuesTried;
                     var originalAllValuesTried = allValuesTried;
                     if (allValuesTried == null) allValuesTried = new List<int>();
                     // Field 9 follows the same rules as field 6: both wire forms are accepted, and
                     // values are appended to any list already present.
                     if (reader.WireType != ProtoBuf.WireType.String) { int allFieldNumber = reader.FieldNumber; do { allValuesTried.Add(reader.ReadInt32()); } while (reader.TryReadFieldHeader(allFieldNumber)); } else { ProtoBuf.SubItemToken allToken = ProtoBuf.ProtoReader.StartSubItem(reader); while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) { allValuesTried.Add(reader.ReadInt32()); } ProtoBuf.ProtoReader.EndSubItem(allToken, reader); }
-                    if (!object.ReferenceEquals(originalAllValuesTried, allValuesTried)) allTriedCell.allValuesTried = allValuesTried;
+                    if (!object.ReferenceEquals(originalAllValuesTried, allValuesTried)) obj.allValuesTried = allValuesTried;
                     break;
                 case 10:
                     if (obj == null) { obj = new MysteryNumberCell(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
