@@ -39,7 +39,7 @@ public class PairClueCell : PuzzleCell
     this.MultiplicationClue = providedMultiplicationClue;
     // Even grid rows give Horizontal and odd rows Vertical; row 2 is Horizontal and row 3
     // Vertical.
-    this.Orientation = (PairClueCell.CellOrientation)(gridRow % 2 == 0 ? 0 : 1);
+    this.Orientation = gridRow % 2 == 0 ? CellOrientation.Horizontal : CellOrientation.Vertical;
     this.AdditionWasProvided = (this.AdditionClue != 0);
     this.MultiplicationWasProvided = (this.MultiplicationClue != 0);
   }

@@ -199,7 +199,7 @@ public class Puzzle
 		int gridCellsPerRow = 2 * NumColumns - 1;
 		int gridCellRows = 2 * NumRows - 1;
 		Cells = new PuzzleCell[gridCellsPerRow * gridCellRows];
-		int sqaureCzeusCount = 0;
+		int squareCZeusCount = 0;
 		
 		// The mystery numbers themselves are read from the end of the line
 		int mysteryCount = this.NumColumns * this.NumRows;
@@ -245,7 +245,7 @@ public class Puzzle
 					switch (cellType)
 					{
 						case PuzzleCell.CellType.SquareClue:
-							sqaureCzeusCount++;
+							squareCZeusCount++;
 							int sqAdditionValueProvided = System.Int32.Parse(line[linePosition]);
 							// An odd grid row's clues are split over two blocks of gridCellsPerRow
 							// fields. The first block holds the addition values and the second the
@@ -254,13 +254,13 @@ public class Puzzle
 							int sqMultiplicationValueProvided = System.Int32.Parse(line[linePosition + gridCellsPerRow]); // Jump ahead one row
 							// MysterySquare is a 1-based count of square clues in reading order.
 							// Only the square whose count matches is marked, so 0 marks none.
-							this.Cells[cellLoc] = new SquareClueCell(sqAdditionValueProvided, sqMultiplicationValueProvided, MysterySquare == sqaureCzeusCount, row, column);
+							this.Cells[cellLoc] = new SquareClueCell(sqAdditionValueProvided, sqMultiplicationValueProvided, MysterySquare == squareCZeusCount, row, column);
 							break;
 
 						case PuzzleCell.CellType.PairClue:
 							int pairAdditionValueProvided = System.Int32.Parse(line[linePosition]);
-							int pairMultiplicaitonValueProvided = System.Int32.Parse(line[linePosition + gridCellsPerRow]); //Jump ahead one row
-							this.Cells[cellLoc] = new PairClueCell(pairAdditionValueProvided, pairMultiplicaitonValueProvided, row, column);
+							int pairMultiplicationValueProvided = System.Int32.Parse(line[linePosition + gridCellsPerRow]); //Jump ahead one row
+							this.Cells[cellLoc] = new PairClueCell(pairAdditionValueProvided, pairMultiplicationValueProvided, row, column);
 							break;
 					}
 					linePosition++;
