@@ -65,19 +65,17 @@ case 4: {
     // that come after some other field re-enter this case and append again.
     int fieldNumber = reader.FieldNumber;
     do {
-        global::System.Collections.Generic.List<PlayedPuzzleData> target = list;
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
         // Each entry is a length-prefixed sub-message and starts from a fresh PlayedPuzzleData.
         // The StartSubItem/EndSubItem pair bounds the read to that entry's length, so the nested
         // loop stops at its end and not at the end of the Player message.
         PlayedPuzzleData item = Read((PlayedPuzzleData)null, reader);
         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-        target.Add(item);
+        list.Add(item);
     } while(reader.TryReadFieldHeader(fieldNumber));
     // The property is assigned only when a new list had to be created. If the list already existed
-    // it was filled in place, so setting it again is skipped. The object casts make this a
-    // reference comparison.
-    global::System.Collections.Generic.List<PlayedPuzzleData> assigned = (object)original == (object)list ? null : list;
+    // it was filled in place, so setting it again is skipped.
+    global::System.Collections.Generic.List<PlayedPuzzleData> assigned = original == list ? null : list;
     if( assigned == null ) {
     } else {
         player.History = assigned;
@@ -99,19 +97,16 @@ case 5: {
     }
     int fieldNumber = reader.FieldNumber;
     do {
-        global::System.Collections.Generic.Dictionary<string, PlayedPuzzleData> target = map;
         // Each entry is read by the KeyValuePair overload of Read, starting from a default pair.
-        global::System.Collections.Generic.KeyValuePair<string, PlayedPuzzleData> empty = default(global::System.Collections.Generic.KeyValuePair<string, PlayedPuzzleData>);
-        global::System.Collections.Generic.KeyValuePair<string, PlayedPuzzleData> seed = empty;
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-        global::System.Collections.Generic.KeyValuePair<string, PlayedPuzzleData> entry = Read(seed, reader);
+        global::System.Collections.Generic.KeyValuePair<string, PlayedPuzzleData> entry = Read(default(global::System.Collections.Generic.KeyValuePair<string, PlayedPuzzleData>), reader);
         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
         // Dictionary.Add throws ArgumentException on a duplicate key, including a key already
         // present in a dictionary the Player held before reading. It throws ArgumentNullException
         // if the entry's key is null.
-        target.Add(entry.Key, entry.Value);
+        map.Add(entry.Key, entry.Value);
     } while(reader.TryReadFieldHeader(fieldNumber));
-    global::System.Collections.Generic.Dictionary<string, PlayedPuzzleData> assigned = (object)original == (object)map ? null : map;
+    global::System.Collections.Generic.Dictionary<string, PlayedPuzzleData> assigned = original == map ? null : map;
     if( assigned == null ) {
     } else {
         player.Saved = assigned;
@@ -268,15 +263,12 @@ case 9: {
     }
     int fieldNumber = reader.FieldNumber;
     do {
-        global::System.Collections.Generic.Dictionary<Puzzle.Difficulty, Avatar> target = map;
-        global::System.Collections.Generic.KeyValuePair<Puzzle.Difficulty, Avatar> empty = default(global::System.Collections.Generic.KeyValuePair<Puzzle.Difficulty, Avatar>);
-        global::System.Collections.Generic.KeyValuePair<Puzzle.Difficulty, Avatar> seed = empty;
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-        global::System.Collections.Generic.KeyValuePair<Puzzle.Difficulty, Avatar> entry = Read(seed, reader);
+        global::System.Collections.Generic.KeyValuePair<Puzzle.Difficulty, Avatar> entry = Read(default(global::System.Collections.Generic.KeyValuePair<Puzzle.Difficulty, Avatar>), reader);
         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-        target.Add(entry.Key, entry.Value);
+        map.Add(entry.Key, entry.Value);
     } while(reader.TryReadFieldHeader(fieldNumber));
-    global::System.Collections.Generic.Dictionary<Puzzle.Difficulty, Avatar> assigned = (object)original == (object)map ? null : map;
+    global::System.Collections.Generic.Dictionary<Puzzle.Difficulty, Avatar> assigned = original == map ? null : map;
     if( assigned == null ) {
     } else {
         player.AvatarsForDifficulties = assigned;
@@ -513,15 +505,12 @@ case 30: {
     }
     int fieldNumber = reader.FieldNumber;
     do {
-        global::System.Collections.Generic.Dictionary<string, Puzzle> target = map;
-        global::System.Collections.Generic.KeyValuePair<string, Puzzle> empty = default(global::System.Collections.Generic.KeyValuePair<string, Puzzle>);
-        global::System.Collections.Generic.KeyValuePair<string, Puzzle> seed = empty;
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-        global::System.Collections.Generic.KeyValuePair<string, Puzzle> entry = Read(seed, reader);
+        global::System.Collections.Generic.KeyValuePair<string, Puzzle> entry = Read(default(global::System.Collections.Generic.KeyValuePair<string, Puzzle>), reader);
         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-        target.Add(entry.Key, entry.Value);
+        map.Add(entry.Key, entry.Value);
     } while(reader.TryReadFieldHeader(fieldNumber));
-    global::System.Collections.Generic.Dictionary<string, Puzzle> assigned = (object)original == (object)map ? null : map;
+    global::System.Collections.Generic.Dictionary<string, Puzzle> assigned = original == map ? null : map;
     if( assigned == null ) {
     } else {
         player.AutoSaved = assigned;
@@ -556,7 +545,7 @@ case 32: {
         // contents ahead of the stream's values.
         list.Add(global::ProtoBuf.BclHelpers.ReadDateTime(reader));
     } while(reader.TryReadFieldHeader(fieldNumber));
-    global::System.Collections.Generic.List<DateTime> assigned = (object)original == (object)list ? null : list;
+    global::System.Collections.Generic.List<DateTime> assigned = original == list ? null : list;
     if( assigned == null ) {
     } else {
         player.GameRunHistory = assigned;
@@ -712,15 +701,12 @@ case 41: {
     }
     int fieldNumber = reader.FieldNumber;
     do {
-        global::System.Collections.Generic.Dictionary<int, CachedJson> target = map;
-        global::System.Collections.Generic.KeyValuePair<int, CachedJson> empty = default(global::System.Collections.Generic.KeyValuePair<int, CachedJson>);
-        global::System.Collections.Generic.KeyValuePair<int, CachedJson> seed = empty;
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-        global::System.Collections.Generic.KeyValuePair<int, CachedJson> entry = Read(seed, reader);
+        global::System.Collections.Generic.KeyValuePair<int, CachedJson> entry = Read(default(global::System.Collections.Generic.KeyValuePair<int, CachedJson>), reader);
         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-        target.Add(entry.Key, entry.Value);
+        map.Add(entry.Key, entry.Value);
     } while(reader.TryReadFieldHeader(fieldNumber));
-    global::System.Collections.Generic.Dictionary<int, CachedJson> assigned = (object)original == (object)map ? null : map;
+    global::System.Collections.Generic.Dictionary<int, CachedJson> assigned = original == map ? null : map;
     if( assigned == null ) {
     } else {
         player.UnsentJsonScoreCache = assigned;
