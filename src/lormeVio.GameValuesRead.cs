@@ -805,10 +805,10 @@ public sealed partial class lormeVio : TypeModel
 					a = createdValues;
 				}
 				// OverwriteList: the entries read replace the table the constructor prefilled, so
-				// the old dictionary is not taken up. dictionary2 keeps that null, and it is used
-				// below to decide whether the property has to be set again.
+				// the old dictionary is not taken up. The original local keeps that null, and it is
+				// used below to decide whether the property has to be set again.
 				Dictionary<global::Puzzle.Difficulty, Dictionary<global::Avatar.EnhancementCategory, int>> dictionary = null;
-				Dictionary<global::Puzzle.Difficulty, Dictionary<global::Avatar.EnhancementCategory, int>> dictionary2 = dictionary;
+				Dictionary<global::Puzzle.Difficulty, Dictionary<global::Avatar.EnhancementCategory, int>> original = dictionary;
 				if (dictionary == null)
 				{
 					dictionary = new Dictionary<global::Puzzle.Difficulty, Dictionary<global::Avatar.EnhancementCategory, int>>();
@@ -830,10 +830,10 @@ public sealed partial class lormeVio : TypeModel
 				while (b.TryReadFieldHeader(fieldNumber));
 				// The property is set only when a new dictionary had to be created, which is now
 				// every time.
-				Dictionary<global::Puzzle.Difficulty, Dictionary<global::Avatar.EnhancementCategory, int>> dictionary3 = (((object)dictionary2 == dictionary) ? null : dictionary);
-				if (dictionary3 != null)
+				Dictionary<global::Puzzle.Difficulty, Dictionary<global::Avatar.EnhancementCategory, int>> assigned = original == dictionary ? null : dictionary;
+				if (assigned != null)
 				{
-					a.EnhancementCosts = dictionary3;
+					a.EnhancementCosts = assigned;
 				}
 				break;
 			}
