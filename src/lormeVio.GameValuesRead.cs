@@ -1012,21 +1012,21 @@ public sealed partial class lormeVio : TypeModel
 	{
 		Avatar.EnhancementCategory key = a.Key;
 		short value = a.Value;
-		int result;
-		while ((result = b.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = b.ReadFieldHeader()) > 0)
 		{
-			switch (result)
+			switch (field)
 			{
 			case 1:
 			{
-				int num = b.ReadInt32();
+				int raw = b.ReadInt32();
 				// This mirrors the write-side range check. A stored category outside 0 to 3 fails
 				// the read instead of producing an undefined enum value.
-				if (num < 0 || num > 3)
+				if (raw < 0 || raw > 3)
 				{
-					b.ThrowEnumException(typeof(Avatar.EnhancementCategory), num);
+					b.ThrowEnumException(typeof(Avatar.EnhancementCategory), raw);
 				}
-				key = (Avatar.EnhancementCategory)num;
+				key = (Avatar.EnhancementCategory)raw;
 				break;
 			}
 			case 2:
